@@ -1,0 +1,346 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using JoystickProgrammer.Forms;
+using JoystickProgrammer.Properties;
+using Telerik.WinControls.UI;
+
+namespace JoystickProgrammer.Controls.Panels
+{
+    public sealed partial class MiddleSliders : UserControl
+    {
+        private readonly Font _normalFont = new Font("Arial", 10F, FontStyle.Regular, GraphicsUnit.Point);
+        private readonly Font _largeFont = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point);
+
+        #region Public Methods and Operators
+
+        public MiddleSliders()
+        {
+            this.InitializeComponent();
+            
+            this.Dock = DockStyle.Fill;
+
+            // Every tab starts at the normal font before the selected one is enlarged. Otherwise
+            // tabs that were never selected would show the designer's font.
+            foreach (var page in this.radPageViewParameterAdjustments.Pages)
+            {
+                page.Item.Font = this._normalFont;
+            }
+
+            // The selected page comes from the designer, so this runs before the handler below is
+            // attached. That handler only fires on later changes.
+            this.radPageViewParameterAdjustments.SelectedPage.Item.Font = this._largeFont;
+            this.radPageViewParameterAdjustments.SelectedPageChanging += this.pageViewPage_SelectedPageChanging;
+            
+            // The handler is not run here, so page enabling stays at the designer state until the
+            // first layout change arrives.
+            Globals.LocalSettings.ThrusterConfigChanged += this.ThrusterConfigChanged_Received;
+
+        }
+
+        /// <summary>
+        /// Enables or disables calibration pages to match the thruster layout code. Page 0 (Ahead /
+        /// Astern) is never touched, so it keeps its designer state for every layout.
+        /// </summary>
+        private void ThrusterConfigChanged_Received(object sender, int newThrusterConfig)
+        {
+            #region Setup page view visibility
+
+            RadPageViewPageCollection page;
+            // The event can be raised off the UI thread. Invoke re-runs this handler on the
+            // control's thread and blocks the caller until it finishes. The return keeps the page
+            // changes from running a second time on the wrong thread.
+            if (this.radPageViewParameterAdjustments.InvokeRequired)
+            {
+                this.radPageViewParameterAdjustments.Invoke(new MethodInvoker(
+                                                                () => this.ThrusterConfigChanged_Received(sender, newThrusterConfig)));
+                return;
+            }
+
+            // Indices follow the order the pages are added in InitializeComponent. Reordering the
+            // pages there shifts every index used below.
+            page = this.radPageViewParameterAdjustments.Pages;
+            #endregion
+
+            // Each case sets all five pages 1 to 5, so the result depends only on the latest code
+            // and not on the previous layout.
+            switch (newThrusterConfig)
+            {
+                // -1 and 0 change nothing, so the pages stay as they were set by the last valid
+                // layout or by the designer.
+                case -1:
+                case 0:
+                    break;
+                case 3:
+                    page[1].Enabled = true;    // Rotation Thrust / Ratio
+                    page[2].Enabled = false;    // Sideways Propulsion Power
+                    page[3].Enabled = false;    // Sideways Proportional Thruster
+                    page[4].Enabled = false;    // Diagonal Propulsion Power (ST / DT-Type 1)
+                    page[5].Enabled = true;   // Diagonal Propulsion Power (DT-Type 2)
+                    break;
+                case 4:
+                case 5:
+                    page[1].Enabled = true;    // Rotation Thrust / Ratio
+                    page[2].Enabled = true;    // Sideways Propulsion Power
+                    page[3].Enabled = true;    // Sideways Proportional Thruster
+                    page[4].Enabled = true;    // Diagonal Propulsion Power (ST / DT-Type 1)
+                    page[5].Enabled = false;    // Diagonal Propulsion Power (DT-Type 2)
+                    break;
+                case 6:
+                    page[1].Enabled = true;     // Rotation Thrust / Ratio
+                    page[2].Enabled = false;     // Sideways Propulsion Power
+                    page[3].Enabled = true;     // Sideways Proportional Thruster
+                    page[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
+                    page[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
+                    break;
+                case 7:
+                    page[1].Enabled = false;     // Rotation Thrust / Ratio
+                    page[2].Enabled = false;     // Sideways Propulsion Power
+                    page[3].Enabled = false;     // Sideways Proportional Thruster
+                    page[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
+                    page[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
+                    break;
+                case 8:
+                    page[1].Enabled = false;     // Rotation Thrust / Ratio
+                    page[2].Enabled = false;     // Sideways Propulsion Power
+                    page[3].Enabled = true;     // Sideways Proportional Thruster
+                    page[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
+                    page[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
+                    break;
+                // Any code without its own case, including 1, 2 and values above 8, gets this
+                // layout. So a new layout code silently falls back here unless it is given a case.
+                default:
+                    page[1].Enabled = true;    // Rotation Thrust / Ratio
+                    page[2].Enabled = true;    // Sideways Propulsion Power
+                    page[3].Enabled = false;    // Sideways Proportional Thruster
+                    page[4].Enabled = true;    // Diagonal Propulsion Power (ST / DT-Type 1)
+                    page[5].Enabled = false;    // Diagonal Propulsion Power (DT-Type 2)
+                    break;
+            }
+        }
+
+
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Runs before the switch, while SelectedPage is still the outgoing page. Its item is
+        /// shrunk here and the incoming page's item is enlarged, so only one tab is ever bold.
+        /// </summary>
+        private void pageViewPage_SelectedPageChanging(object sender, RadPageViewCancelEventArgs e)
+        {
+            // SelectedPage can be null when nothing is selected yet, and then there is no old tab
+            // to reset.
+            if (this.radPageViewParameterAdjustments.SelectedPage != null)
+            {
+                this.radPageViewParameterAdjustments.SelectedPage.Item.Font = this._normalFont;
+            }
+
+            e.Page.Item.Font = this._largeFont;
+        }
+
+        private void buttonYAhead_Click(object sender, EventArgs e)
+        {
+            // The string tells the dialog which setting to calibrate. Each button passes its own
+            // key, and the keys do not always match the button names.
+            var gaugeForm = new CalibrationGaugeForm("YAheadSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void buttonYAstern_Click(object sender, EventArgs e)
+        {
+            var gaugeForm = new CalibrationGaugeForm("YAsternSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void buttonXRotationPort_Click(object sender, EventArgs e)
+        {
+            // The setting only picks the dialog style, single-window or three-window. Both styles
+            // get the same key, so any new key must be valid for both forms.
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XRotationPort");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XRotationPort");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXRotationStarboard_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XRotationStarboard");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XRotationStarboard");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXFwdRevPort_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XFwdRevPort");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XFwdRevPort");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXFwdRevStarboard_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XFwdRevStarboard");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XFwdRevStarboard");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXYRotationFwdPort_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XYRotationFwdPort");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XYRotationFwdPort");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXYRotationFwdStarboard_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XYRotationFwdStarboard");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XYRotationFwdStarboard");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXYSpeedFwdPort_Click(object sender, EventArgs e)
+        {
+            // The key is "FwdPortSpeed", not a name built from the button name. Copy keys exactly
+            // as the forms expect them.
+            var gaugeForm = new CalibrationGaugeForm("FwdPortSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void buttonXYSpeedFwdStarboard_Click(object sender, EventArgs e)
+        {
+            var gaugeForm = new CalibrationGaugeForm("FwdStbdSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void buttonZRotationMaxSpeed_Click(object sender, EventArgs e)
+        {
+            // Rotation speed uses the key "ZSpeed", and the ratio button below uses
+            // "RotationRatio".
+            var gaugeForm = new CalibrationGaugeForm("ZSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void buttonZRotationRatio_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("RotationRatio");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("RotationRatio");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        //Sideways Proportional Thruster button
+        private void radButtonMotionXThruster_Click(object sender, EventArgs e)
+        {
+            // These thruster dialogs take no key. Each form type decides on its own what it
+            // calibrates.
+            var barsForm = new MotionXThrusterRadForm();
+            barsForm.ShowDialog(this);
+        }
+
+        //Diagonal Propulsion button (DT - Type 2)
+        private void radbuttonMotionXYThruster_Click(object sender, EventArgs e)
+        {
+            var barsForm = new MotionXYThrusterRadForm();
+            barsForm.ShowDialog(this);
+        }
+
+        private void buttonXYRotationRevPort_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XYRotationRevPort");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XYRotationRevPort");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXYRotationRevStarboard_Click(object sender, EventArgs e)
+        {
+            if (!Settings.Default.UseCalibrationPanels)
+            {
+                var plusesForm = new CalibrationSingleWindowForm("XYRotationRevStarboard");
+                plusesForm.ShowDialog(this);
+            }
+            else
+            {
+                var plusesForm = new CalibrationThreeWindowForm("XYRotationRevStarboard");
+                plusesForm.ShowDialog(this);
+            }
+        }
+
+        private void buttonXYSpeedRevPort_Click(object sender, EventArgs e)
+        {
+            var gaugeForm = new CalibrationGaugeForm("RevPortSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void buttonXYSpeedRevStarboard_Click(object sender, EventArgs e)
+        {
+            var gaugeForm = new CalibrationGaugeForm("RevStbdSpeed");
+            gaugeForm.ShowDialog(this);
+        }
+
+        private void radButtonSidewaysThrustMin_Click(object sender, EventArgs e)
+        {
+            // This button sits on the Sideways Propulsion Power page, so it is enabled and
+            // disabled together with page 2.
+            var barsForm = new MotionXThrusterMinimum();
+            barsForm.ShowDialog(this);
+        }
+        
+        #endregion
+    }
+}
