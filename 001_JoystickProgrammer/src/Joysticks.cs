@@ -88,12 +88,13 @@ namespace JoystickProgrammer
         /// <summary>
         /// Makes the joystick with this ID the active one, if it answers.
         /// </summary>
-        /// <returns>False for an ID that does not answer.</returns>
+        /// <returns>False for an ID that does not answer; then no joystick is active.</returns>
         public bool Activate(int id)
         {
             if (!IsConnected(id) && !CheckConnection(id))
             {
                 Log.Error("Joystick {0} could not be activated", id);
+                Active = NoJoystick;
                 JoystickStateChanged?.Invoke(this, new JoystickStateChangedEventArgs(JoystickState.Error));
                 return false;
             }
