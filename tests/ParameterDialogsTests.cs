@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+using JoystickProgrammer;
+using JoystickProgrammer.Forms;
+using Xunit;
+using static Common.ProgrammingModel.RegisterNames;
+
+namespace Tests
+{
+    /// <summary>
+    /// The main window's parameter dialogs (<see cref="RegisterListForm"/> and its subclasses) and
+    /// <see cref="UserInputModal"/>, against the device stand-in or local storage.
+    /// </summary>
+    public class ParameterDialogsTests : IClassFixture<DeviceFixture>, IDisposable
+    {
+        private readonly COMPort _port;
+
+        public ParameterDialogsTests(DeviceFixture device)
+        {
+            COMPorts.Names(true);
+            _port = COMPorts.GetFromNameAsync(device.PortName);
+            _port.IsOpen = true;
+        }
+
+        public void Dispose()
+        {
+            _port.IsOpen = false;
+            Globals.Joysticks.Reset();
+            Globals.LocalSettings.CSV = "";
+            Globals.MainWindow = null;
+        }
+
+        private static string Text(Form form, string name) => form.Controls.Find(name, true)[0].Text;
+
+        private static void Enter(UserInputModal modal, string value)
+        {
+            modal.Controls.Find("textBoxValue", true)[0].Text = value;
+            ((Button)modal.Controls.Find("buttonOK", true)[0]).PerformClick();
+        }
+
+        [Fact]
+        public void MotionZ_ShowsTheJoysticksValues_AndAnEditReachesTheDevice()
+        {
+            Assert.True(Globals.Joysticks.Activate(5));
+            using (var form = new MotionZForm())
+            using (var modal = new UserInputModal((int)ROT_MAX, false, true))
+            using (var ui = new Ui())
+            {
+                form.Show();
+                Assert.Equal("65%", Text(form, "labelROT_MAX"));
+                Assert.Equal("40%", Text(form, "labelRRA"));
+
+                modal.Show();
+                Enter(modal, "72");
+                ((Button)form.Controls.Find("buttonRefresh", true)[0]).PerformClick();
+
+                Assert.Equal(DialogResult.OK, modal.DialogResult);
+                Assert.Equal("72%", Text(form, "labelROT_MAX"));
+                Assert.Equal("72", new Joystick(5).GetSetting((int)ROT_MAX));
+                Assert.Empty(ui.Boxes);
+            }
+        }
+
+        [Fact]
+        public void WithNoJoystick_AnEditGoesToLocalStorage()
+        {
+            Globals.LocalSettings.SetSetting(Y_AHD_MAX, 80);
+            using (var form = new MotionYForm())
+            using (var modal = new UserInputModal((int)Y_AHD_MAX, false, true))
+            {
+                form.Show();
+                Assert.Equal("80%", Text(form, "labelY_AHD_MAX"));
+
+                modal.Show();
+                Enter(modal, "45%");
+
+                Assert.Equal("45", Globals.LocalSettings.GetSetting(Y_AHD_MAX));
+            }
+        }
+
+        [Fact]
+        public void UserInputModal_RefusesAnEmptyAndAnOutOfRangeValue()
+        {
+            using (var modal = new UserInputModal((int)ID.XahdEngineMapMax, false, false))
+            using (var ui = new Ui())
+            {
+                Globals.MainWindow = modal;
+                modal.Show();
+                Enter(modal, "");
+                Enter(modal, "4");
+
+                Assert.Equal(new[] { "No Value: Please enter a value.", "Value Out of Range: Please enter a whole number from 1 to 3." }, ui.Boxes);
+                Assert.Null(Globals.LocalSettings.GetSetting(ID.XahdEngineMapMax));
+                Assert.Equal(DialogResult.None, modal.DialogResult);
+            }
+        }
+    }
+}
