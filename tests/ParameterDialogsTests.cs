@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using JoystickProgrammer;
+using JoystickProgrammer.Controls.ComboBoxes;
 using JoystickProgrammer.Forms;
 using Xunit;
 using static Common.ProgrammingModel.RegisterNames;
@@ -59,6 +60,34 @@ namespace Tests
                 Assert.Equal("72", new Joystick(5).GetSetting((int)ROT_MAX));
                 Assert.Empty(ui.Boxes);
             }
+        }
+
+        [Fact]
+        public void ThrusterConfigChoice_RaisesThrusterConfigChanged_AndReachesTheJoystick()
+        {
+            Assert.True(Globals.Joysticks.Activate(2));
+            int changed = 0;
+            EventHandler<int> listener = (sender, config) => changed = config;
+            Globals.LocalSettings.ThrusterConfigChanged += listener;
+            try
+            {
+                using (var form = new SettingsBasicForm())
+                {
+                    form.Show();
+                    var combo = (ThrusterConfigCombo)form.Controls.Find("thrusterConfigCombo", true)[0];
+                    Assert.Equal(2, combo.GetComboBox.SelectedIndex);
+                    Assert.Equal("1", Text(form, "labelJS_Type"));
+
+                    combo.GetComboBox.SelectedIndex = 5;
+                }
+            }
+            finally
+            {
+                Globals.LocalSettings.ThrusterConfigChanged -= listener;
+            }
+
+            Assert.Equal(6, changed);
+            Assert.Equal("6", new Joystick(2).GetSetting("THRUST_CONFIG"));
         }
 
         [Fact]

@@ -93,7 +93,8 @@ namespace JoystickProgrammer.Forms
         }
 
         /// <summary>
-        /// Appends a row: a caption, a control, and an optional button; the form grows to fit.
+        /// Appends a row: a caption, a control, and an optional button (without one the control
+        /// spans both columns); the form grows to fit.
         /// </summary>
         protected void AddRow(string caption, Control control, Button button = null)
         {
@@ -111,6 +112,10 @@ namespace JoystickProgrammer.Forms
             {
                 tableLayoutPanelRegisters.Controls.Add(button, 2, row);
             }
+            else
+            {
+                tableLayoutPanelRegisters.SetColumnSpan(control, 2);
+            }
             ClientSize = new Size(ClientSize.Width, ClientSize.Height + RowHeight);
         }
 
@@ -124,8 +129,8 @@ namespace JoystickProgrammer.Forms
             foreach (var row in _values)
             {
                 bool isPercentage = IsPercentage(ProgrammingModel.Find((int)row.Key));
-                string value = settings.GetSetting((int)row.Key, isPercentage, true, false) ?? "-1";
-                row.Value.Text = isPercentage ? value + @"%" : value;
+                string value = settings.GetSetting((int)row.Key, isPercentage, true, false);
+                row.Value.Text = value == null ? "-1" : isPercentage ? value + @"%" : value;
             }
         }
 

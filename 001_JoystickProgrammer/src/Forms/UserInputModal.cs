@@ -46,8 +46,8 @@ namespace JoystickProgrammer.Forms
 
             string unit = isPercentage ? @"%" : "";
             labelCaption.Text = $"{_register.Caption}: {_register.Min}{unit} to {_register.Max}{unit}";
-            string current = RegisterListForm.ActiveSettings.GetSetting(settingId, isPercentage, true, isSerialNumber) ?? "-1";
-            labelCurrent.Text = $"Current value: {current}{unit}";
+            string current = RegisterListForm.ActiveSettings.GetSetting(settingId, isPercentage, true, isSerialNumber);
+            labelCurrent.Text = current == null ? "Current value: not set" : $"Current value: {current}{unit}";
         }
 
         #endregion

@@ -10,6 +10,8 @@ namespace JoystickProgrammer.Controls.ComboBoxes
 {
     public partial class ThrusterConfigCombo : UserControl
     {
+        private static readonly Logger Log = LogManager.GetCurrentClassLogger();
+
         private bool _initializing = true;
 
         private const bool _Debug = false;
