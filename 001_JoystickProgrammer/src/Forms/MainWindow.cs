@@ -555,6 +555,7 @@ namespace JoystickProgrammer.Forms
             if (!COMPort.HasJoysticks())
             {
                 Log.Warn("Joystick search cancelled because no joysticks responded to the COM check");
+                Globals.DisplayMessageBoxError("Joystick Search Error", "No Joysticks Detected!\nNo Configuration Possible!");
                 backgroundWorkerJoystickSearch.CancelAsync();
 
                 return;
@@ -582,6 +583,7 @@ namespace JoystickProgrammer.Forms
                 if (Joysticks.HasActiveJoystick && await Globals.ActiveJoystick.GetAllSettingsFromSourceAsync())
                 {
                     Log.Info($"Read All Joystick Settings button clicked, Read Successfully.");
+                    CheckProportionalButtonState();
                 }
                 else
                 {
