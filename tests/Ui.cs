@@ -29,6 +29,12 @@ namespace Tests
         /// </summary>
         public Ui()
         {
+            // Mono's WindowsFormsSynchronizationContext posts every callback (BackgroundWorker events,
+            // await continuations) through one control, made on the first thread that used it; tests
+            // run on several threads, so the control is remade on this one.
+            var marshal = new Control();
+            marshal.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic)?.SetValue(null, marshal);
             _timer.Tick += (sender, e) => CloseBoxes();
             _timer.Start();
         }
