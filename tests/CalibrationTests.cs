@@ -1,0 +1,96 @@
+using System;
+using System.Windows.Forms;
+using JoystickProgrammer;
+using JoystickProgrammer.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The calibration (slider) windows against the device stand-in: a step moves its registers by
+    /// the slider's amount in the active joystick.
+    /// </summary>
+    public class CalibrationTests : IClassFixture<DeviceFixture>, IDisposable
+    {
+        private readonly COMPort _port;
+
+        public CalibrationTests(DeviceFixture device)
+        {
+            COMPorts.Names(true);
+            _port = COMPorts.GetFromNameAsync(device.PortName);
+            _port.IsOpen = true;
+        }
+
+        public void Dispose()
+        {
+            _port.IsOpen = false;
+            Globals.Joysticks.Reset();
+            Globals.MainWindow = null;
+        }
+
+        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true)[0];
+
+        /// <summary>Shows the window, moves the slider to <paramref name="slider"/> and clicks Write.</summary>
+        private static void Write(SliderWindow window, int slider)
+        {
+            Globals.MainWindow = window;
+            window.Show();
+            Find<TrackBar>(window, "trackBar").Value = slider;
+            Find<Button>(window, "buttonWrite").PerformClick();
+        }
+
+        [Fact]
+        public void TwoRegisterStep_SliderDownMovesEachRegisterByItsAction()
+        {
+            Assert.True(Globals.Joysticks.Activate(2));
+            Assert.True(Globals.ActiveJoystick.SetSetting("SREV_AHD_MAX", 50) && Globals.ActiveJoystick.SetSetting("SREV_AST_MAX", 50));
+
+            using (var ui = new Ui())
+            using (var window = new SliderWindow(new MotionXYSpeedRevPortData()))
+            {
+                Assert.Equal("50", Find<MaskedTextBox>(window, "textParameter1").Text.Trim());
+                Write(window, -4);
+
+                Assert.Equal("(-4)", Find<Label>(window, "labelParameter1ChangeText").Text);
+                Assert.Equal("46", new Joystick(2).GetSetting("SREV_AHD_MAX"));
+                Assert.Equal("54", new Joystick(2).GetSetting("SREV_AST_MAX"));
+                Assert.Equal("46", Find<MaskedTextBox>(window, "textParameter1").Text.Trim());
+                Assert.False(Find<Button>(window, "buttonWrite").Enabled);
+                Assert.StartsWith("SUCCESS: Changes were successful", Assert.Single(ui.Boxes));
+            }
+        }
+
+        [Fact]
+        public void OneRegisterStep_WritesItsOneValueAndReportsSuccess()
+        {
+            Assert.True(Globals.Joysticks.Activate(5));
+            string before = new Joystick(5).GetSetting("ROT_MAX");
+
+            using (var ui = new Ui())
+            using (var window = new SliderWindow(new MotionZRotationMaxSpeedData()))
+            {
+                Write(window, 3);
+
+                Assert.False(Find<MaskedTextBox>(window, "textParameter2").Visible);
+                Assert.Equal((Convert.ToInt32(before) - 3).ToString(), new Joystick(5).GetSetting("ROT_MAX"));
+                Assert.Equal("&Done", Find<Button>(window, "buttonCancel").Text);
+                Assert.StartsWith("SUCCESS:", Assert.Single(ui.Boxes));
+            }
+        }
+
+        [Fact]
+        public void NoJoystick_Shows50AndWriteShowsTheError()
+        {
+            Globals.Joysticks.Reset();
+
+            using (var ui = new Ui())
+            using (var window = new SliderWindow(new MotionYAheadData()))
+            {
+                Assert.Equal("50", Find<MaskedTextBox>(window, "textParameter1").Text.Trim());
+                Write(window, 2);
+
+                Assert.Equal("Error: There is no active Joystick. Please select a joystick to connect to on the main form", Assert.Single(ui.Boxes));
+            }
+        }
+    }
+}
