@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using JoystickProgrammer;
+using JoystickProgrammer.Controls.Panels;
 using JoystickProgrammer.Forms;
 using Xunit;
 
@@ -8,7 +11,7 @@ namespace Tests
 {
     /// <summary>
     /// The calibration (slider) windows against the device stand-in: a step moves its registers by
-    /// the slider's amount in the active joystick.
+    /// the slider's amount in the active joystick; the testing version's panels open them.
     /// </summary>
     public class CalibrationTests : IClassFixture<DeviceFixture>, IDisposable
     {
@@ -37,6 +40,63 @@ namespace Tests
             window.Show();
             Find<TrackBar>(window, "trackBar").Value = slider;
             Find<Button>(window, "buttonWrite").PerformClick();
+        }
+
+        private static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        /// <summary>
+        /// The title of the slider window that a panel's button opens: that of the step named like
+        /// the button (buttonXFwdRevPort: MotionXFwdAftPortData).
+        /// </summary>
+        private static string StepTitle(string button)
+        {
+            var type = typeof(SliderWindowData).Assembly.GetType("JoystickProgrammer.Motion" + button.Substring(6).Replace("FwdRev", "FwdAft") + "Data");
+            return ((SliderWindowData)Activator.CreateInstance(type)).Text;
+        }
+
+        /// <summary>
+        /// Clicks each button of a panel shown in a form; returns what each opened ("SliderWindow:
+        /// title" or the dialog's type), which a timer closes.
+        /// </summary>
+        private static List<string> Click(Control panel, IEnumerable<IButtonControl> buttons)
+        {
+            var opened = new List<string>();
+            using (new Ui())
+            using (var form = new Form { Size = new System.Drawing.Size(600, 760) })
+            using (var timer = new Timer { Interval = 50 })
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                Globals.MainWindow = form;
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
+                    {
+                        opened.Add(dialog is SliderWindow ? "SliderWindow: " + dialog.Text : dialog.GetType().Name);
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                foreach (var button in buttons)
+                {
+                    button.PerformClick();
+                }
+            }
+            return opened;
+        }
+
+        [Fact]
+        public void MiddleOriginal_EachButtonOpensItsStepOrDialog()
+        {
+            Assert.True(Globals.Joysticks.Activate(2));
+            var panel = new MiddleOriginal();
+            var buttons = All(panel).OfType<Button>().Where(b => b.Name != "buttonDummy").ToList();
+
+            var opened = Click(panel, buttons);
+
+            var expected = buttons.Select(b => b is JoystickProgrammer.Controls.Buttons.ColorButton ? "SliderWindow: " + StepTitle(b.Name) : b.Name.Substring(6) + "Form");
+            Assert.Equal(expected, opened);
+            Assert.Equal(22, opened.Count);
         }
 
         [Fact]
