@@ -141,32 +141,55 @@ namespace JoystickProgrammer.Controls.Panels
             e.Page.Item.Font = this._largeFont;
         }
 
+        /// <summary>
+        /// The calibration window for a key: a <see cref="SliderWindow"/> with that key's step.
+        /// </summary>
+        private static SliderWindow CalibrationWindow(string key) => new SliderWindow(key switch
+        {
+            "YAheadSpeed" => new MotionYAheadData(),
+            "YAsternSpeed" => new MotionYAsternData(),
+            "XRotationPort" => new MotionXRotationPortData(),
+            "XRotationStarboard" => new MotionXRotationStarboardData(),
+            "XFwdRevPort" => new MotionXFwdAftPortData(),
+            "XFwdRevStarboard" => new MotionXFwdAftStarboardData(),
+            "XYRotationFwdPort" => new MotionXYRotationFwdPortData(),
+            "XYRotationFwdStarboard" => new MotionXYRotationFwdStarboardData(),
+            "FwdPortSpeed" => new MotionXYSpeedFwdPortData(),
+            "FwdStbdSpeed" => new MotionXYSpeedFwdStarboardData(),
+            "XYRotationRevPort" => new MotionXYRotationRevPortData(),
+            "XYRotationRevStarboard" => new MotionXYRotationRevStarboardData(),
+            "RevPortSpeed" => new MotionXYSpeedRevPortData(),
+            "RevStbdSpeed" => new MotionXYSpeedRevStarboardData(),
+            "ZSpeed" => new MotionZRotationMaxSpeedData(),
+            _ => new MotionZRotationRatioData(),    // "RotationRatio"
+        });
+
         private void buttonYAhead_Click(object sender, EventArgs e)
         {
             // The string tells the dialog which setting to calibrate. Each button passes its own
             // key, and the keys do not always match the button names.
-            var gaugeForm = new CalibrationGaugeForm("YAheadSpeed");
+            var gaugeForm = CalibrationWindow("YAheadSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonYAstern_Click(object sender, EventArgs e)
         {
-            var gaugeForm = new CalibrationGaugeForm("YAsternSpeed");
+            var gaugeForm = CalibrationWindow("YAsternSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonXRotationPort_Click(object sender, EventArgs e)
         {
-            // The setting only picks the dialog style, single-window or three-window. Both styles
-            // get the same key, so any new key must be valid for both forms.
+            // The setting picks the single-window or three-window style; both are the key's slider
+            // window, so any new key must be valid for both.
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XRotationPort");
+                var plusesForm = CalibrationWindow("XRotationPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XRotationPort");
+                var plusesForm = CalibrationWindow("XRotationPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -175,12 +198,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XRotationStarboard");
+                var plusesForm = CalibrationWindow("XRotationStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XRotationStarboard");
+                var plusesForm = CalibrationWindow("XRotationStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -189,12 +212,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XFwdRevPort");
+                var plusesForm = CalibrationWindow("XFwdRevPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XFwdRevPort");
+                var plusesForm = CalibrationWindow("XFwdRevPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -203,12 +226,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XFwdRevStarboard");
+                var plusesForm = CalibrationWindow("XFwdRevStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XFwdRevStarboard");
+                var plusesForm = CalibrationWindow("XFwdRevStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -217,12 +240,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XYRotationFwdPort");
+                var plusesForm = CalibrationWindow("XYRotationFwdPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XYRotationFwdPort");
+                var plusesForm = CalibrationWindow("XYRotationFwdPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -231,12 +254,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XYRotationFwdStarboard");
+                var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XYRotationFwdStarboard");
+                var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -245,13 +268,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // The key is "FwdPortSpeed", not a name built from the button name. Copy keys exactly
             // as the forms expect them.
-            var gaugeForm = new CalibrationGaugeForm("FwdPortSpeed");
+            var gaugeForm = CalibrationWindow("FwdPortSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonXYSpeedFwdStarboard_Click(object sender, EventArgs e)
         {
-            var gaugeForm = new CalibrationGaugeForm("FwdStbdSpeed");
+            var gaugeForm = CalibrationWindow("FwdStbdSpeed");
             gaugeForm.ShowDialog(this);
         }
 
@@ -259,7 +282,7 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // Rotation speed uses the key "ZSpeed", and the ratio button below uses
             // "RotationRatio".
-            var gaugeForm = new CalibrationGaugeForm("ZSpeed");
+            var gaugeForm = CalibrationWindow("ZSpeed");
             gaugeForm.ShowDialog(this);
         }
 
@@ -267,12 +290,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("RotationRatio");
+                var plusesForm = CalibrationWindow("RotationRatio");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("RotationRatio");
+                var plusesForm = CalibrationWindow("RotationRatio");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -282,14 +305,14 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // These thruster dialogs take no key. Each form type decides on its own what it
             // calibrates.
-            var barsForm = new MotionXThrusterRadForm();
+            var barsForm = new MotionXThrusterForm();
             barsForm.ShowDialog(this);
         }
 
         //Diagonal Propulsion button (DT - Type 2)
         private void radbuttonMotionXYThruster_Click(object sender, EventArgs e)
         {
-            var barsForm = new MotionXYThrusterRadForm();
+            var barsForm = new MotionXYThrusterForm();
             barsForm.ShowDialog(this);
         }
 
@@ -297,12 +320,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XYRotationRevPort");
+                var plusesForm = CalibrationWindow("XYRotationRevPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XYRotationRevPort");
+                var plusesForm = CalibrationWindow("XYRotationRevPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -311,25 +334,25 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = new CalibrationSingleWindowForm("XYRotationRevStarboard");
+                var plusesForm = CalibrationWindow("XYRotationRevStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = new CalibrationThreeWindowForm("XYRotationRevStarboard");
+                var plusesForm = CalibrationWindow("XYRotationRevStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
 
         private void buttonXYSpeedRevPort_Click(object sender, EventArgs e)
         {
-            var gaugeForm = new CalibrationGaugeForm("RevPortSpeed");
+            var gaugeForm = CalibrationWindow("RevPortSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonXYSpeedRevStarboard_Click(object sender, EventArgs e)
         {
-            var gaugeForm = new CalibrationGaugeForm("RevStbdSpeed");
+            var gaugeForm = CalibrationWindow("RevStbdSpeed");
             gaugeForm.ShowDialog(this);
         }
 
