@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using JoystickProgrammer;
 using JoystickProgrammer.Controls.Panels;
 using JoystickProgrammer.Forms;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Tests
@@ -29,6 +31,13 @@ namespace Tests
             _port.IsOpen = false;
             Globals.Joysticks.Reset();
             Globals.MainWindow = null;
+            // A panel stays subscribed to local storage's thruster config (the program keeps its
+            // one panel for its whole run), and a closed one would fail the next change off the UI thread.
+            var handlers = (EventHandler<int>)typeof(ParameterSettings).GetField("ThrusterConfigChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Globals.LocalSettings);
+            foreach (var panel in handlers?.GetInvocationList().Where(h => h.Target is MiddleSliders) ?? Enumerable.Empty<Delegate>())
+            {
+                Globals.LocalSettings.ThrusterConfigChanged -= (EventHandler<int>)panel;
+            }
         }
 
         private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true)[0];
@@ -41,6 +50,8 @@ namespace Tests
             Find<TrackBar>(window, "trackBar").Value = slider;
             Find<Button>(window, "buttonWrite").PerformClick();
         }
+
+        private static RadPageViewPage Page(Control control) => control as RadPageViewPage ?? Page(control.Parent);
 
         private static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
@@ -97,6 +108,58 @@ namespace Tests
             var expected = buttons.Select(b => b is JoystickProgrammer.Controls.Buttons.ColorButton ? "SliderWindow: " + StepTitle(b.Name) : b.Name.Substring(6) + "Form");
             Assert.Equal(expected, opened);
             Assert.Equal(22, opened.Count);
+        }
+
+        [Fact]
+        public void MiddleSliders_EachKeyOpensItsStepWindowInEitherStyle()
+        {
+            Assert.True(Globals.Joysticks.Activate(2));
+            var settings = typeof(Globals).Assembly.GetType("JoystickProgrammer.Properties.Settings");
+            var defaults = settings.GetProperty("Default").GetValue(null);
+            var dialogs = new Dictionary<string, string>
+            {
+                { "radButtonSidewaysThrustMin", "MotionXThrusterMinimum" },
+                { "radButtonMotionXThruster", "MotionXThrusterForm" },
+                { "radbuttonMotionXYThruster", "MotionXYThrusterForm" },
+            };
+            foreach (bool panels in new[] { false, true })
+            {
+                settings.GetProperty("UseCalibrationPanels").SetValue(defaults, panels);
+                var panel = new MiddleSliders();
+                var buttons = All(panel).Where(b => b is JoystickProgrammer.Controls.Buttons.ColorButton || b is RadButton).ToList();
+
+                // Each button's page is selected (its bar clicked) before the button.
+                var opened = Click(panel, buttons.SelectMany(b => new IButtonControl[] { Page(b).Item, (IButtonControl)b }));
+
+                Assert.Equal(buttons.Select(b => dialogs.TryGetValue(b.Name, out string dialog) ? dialog : "SliderWindow: " + StepTitle(b.Name)), opened);
+                Assert.Equal(19, opened.Count);
+            }
+            settings.GetProperty("UseCalibrationPanels").SetValue(defaults, false);
+        }
+
+        [Fact]
+        public void MiddleSliders_PagesFollowTheThrusterConfigRead()
+        {
+            Globals.LocalSettings.CSV = "";
+            var panel = new MiddleSliders();
+            using (var form = new Form())
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                var pages = All(panel).OfType<RadPageViewPage>().ToList();
+
+                // Joystick 9 has thruster config 8, joystick 5 has 5; a read-all puts it into local storage.
+                foreach (var (id, enabled) in new[] { (9, "TFFTFT"), (5, "TTTTTF") })
+                {
+                    Assert.True(Globals.Joysticks.Activate(id));
+                    var read = Globals.ActiveJoystick.GetAllSettingsFromSourceAsync();
+                    Ui.WaitFor(() => read.IsCompleted);
+                    Assert.True(read.Result);
+
+                    Assert.Equal(enabled, string.Concat(pages.Select(p => p.Enabled ? "T" : "F")));
+                }
+            }
+            Globals.LocalSettings.CSV = "";
         }
 
         [Fact]
