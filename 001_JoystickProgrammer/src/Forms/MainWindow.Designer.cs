@@ -156,7 +156,7 @@ namespace JoystickProgrammer.Forms
             this.tableMain.ColumnCount = 3;
             this.tableMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 55F));
             this.tableMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 45F));
-            this.tableMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 0F));
+            this.tableMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.tableMain.Controls.Add(this.tableRightMotionSettings, 1, 0);
             this.tableMain.Controls.Add(this.tableLeftMain, 0, 0);
             this.tableMain.Controls.Add(this.tableRightLordazo, 2, 0);
