@@ -28,7 +28,7 @@ namespace JoystickProgrammer
             Application.ThreadException += new ThreadExceptionEventHandler(MainWindow.UIThreadException);
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
 
-            Form window = new MainWindow();
+            Form window = Globals.IsTesting ? new MainWindowTesting() : new MainWindow();
             Globals.MainWindow = window;
             Application.Run(window);
         }

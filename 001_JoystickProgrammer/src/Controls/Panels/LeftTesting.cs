@@ -725,7 +725,7 @@ namespace JoystickProgrammer.Controls.Panels
         #region Application Configuration
         private void buttonSystemConfiguration_Click(object sender, EventArgs e)
         {
-            var Dialog = new SystemConfiguration();
+            var Dialog = new SettingsBasicForm();
             Dialog.ShowDialog(this);
         }
 
@@ -737,7 +737,7 @@ namespace JoystickProgrammer.Controls.Panels
 
         private void buttonProportionalThrusterSettings_Click(object sender, EventArgs e)
         {
-            var Dialog = new ProportionalThrusterSettings();
+            var Dialog = new ThrusterOutputForm();
             Dialog.ShowDialog(this);
         }
 
@@ -769,7 +769,7 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // Opened with OnVisibleAction.None; like the other dialogs here, it is modal and owned
             // by this panel.
-            var Dialog = new ParameterFileForm(ParameterFileForm.OnVisibleAction.None);
+            var Dialog = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
             Dialog.ShowDialog(this);
         }
 
