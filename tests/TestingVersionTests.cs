@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Common;
 using JoystickProgrammer;
@@ -82,13 +83,18 @@ namespace Tests
         }
 
         [Fact]
-        public void ProgressBar_ValuesPastItsEndAreHeldThere()
+        public void ProgressBar_SetFromAWorker_ShowsOnTheWindowsThreadAndHoldsValuesPastItsEnd()
         {
             var bar = Find<Panel>("panelProgressBar");
-            Window.SetProgressBarVisiblity(ElementVisibility.Visible);
-            Window.SetProgressBarNextPercent(259);
-            Window.SetProgressBarPercent(243);
+            var worker = Task.Run(() =>
+            {
+                Window.SetProgressBarVisiblity(ElementVisibility.Visible);
+                Window.SetProgressBarNextPercent(259);
+                Window.SetProgressBarPercent(243);
+            });
+            Ui.WaitFor(() => worker.IsCompleted);
 
+            Assert.True(bar.Visible && !bar.InvokeRequired);
             using (var image = new Bitmap(bar.Width, bar.Height))
             {
                 bar.DrawToBitmap(image, new Rectangle(Point.Empty, bar.Size));

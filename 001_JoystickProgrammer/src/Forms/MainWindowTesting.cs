@@ -44,11 +44,12 @@ namespace JoystickProgrammer.Forms
 
         /// <summary>
         /// Shows the progress bar for <see cref="ElementVisibility.Visible"/>, hides it otherwise.
-        /// Safe to call from any thread.
+        /// Safe to call from any thread: like the other members here it runs on the window's
+        /// thread, marshalled through the window (the hidden bar has no handle of its own yet).
         /// </summary>
         public void SetProgressBarVisiblity(ElementVisibility visibility)
         {
-            InvokeHandler.InvokeIfRequired(panelProgressBar, new MethodInvoker(() =>
+            InvokeHandler.InvokeIfRequired(this, new MethodInvoker(() =>
             {
                 panelProgressBar.Visible = visibility == ElementVisibility.Visible;
             }));
@@ -60,7 +61,7 @@ namespace JoystickProgrammer.Forms
         public void SetProgressBarPercent(int percent)
         {
             _percent = Math.Min(percent, ProgressBarEnd);
-            InvokeHandler.InvokeIfRequired(panelProgressBar, new MethodInvoker(panelProgressBar.Invalidate));
+            InvokeHandler.InvokeIfRequired(this, new MethodInvoker(panelProgressBar.Invalidate));
         }
 
         /// <summary>
@@ -69,7 +70,7 @@ namespace JoystickProgrammer.Forms
         public void SetProgressBarNextPercent(int percent)
         {
             _nextPercent = Math.Min(percent, ProgressBarEnd);
-            InvokeHandler.InvokeIfRequired(panelProgressBar, new MethodInvoker(panelProgressBar.Invalidate));
+            InvokeHandler.InvokeIfRequired(this, new MethodInvoker(panelProgressBar.Invalidate));
         }
 
         private void panelProgressBar_Paint(object sender, PaintEventArgs e)
@@ -84,7 +85,7 @@ namespace JoystickProgrammer.Forms
 
         private void Globals_StatusChanged(object sender, string status)
         {
-            InvokeHandler.InvokeIfRequired(labelStatus, new MethodInvoker(() =>
+            InvokeHandler.InvokeIfRequired(this, new MethodInvoker(() =>
             {
                 labelStatus.Text = status;
             }));
