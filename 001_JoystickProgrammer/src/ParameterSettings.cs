@@ -113,7 +113,7 @@ namespace JoystickProgrammer
         /// <summary>
         /// The parameters as CSV: a "ParameterFileID,id" line, then one "NAME,value" line for
         /// each parameter register that holds a value. Setting it replaces the parameters with
-        /// the ones it lists.
+        /// the ones it lists; a line that names no register is skipped.
         /// </summary>
         public string CSV
         {
@@ -139,18 +139,17 @@ namespace JoystickProgrammer
                 foreach (string line in value.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     string[] fields = line.Split(',');
-                    if (fields.Length != 2)
-                    {
-                        Log.Warn("Skipped parameter line {0}", line);
-                        continue;
-                    }
-                    if (fields[0].Trim() == ParameterFileIDKey)
+                    if (fields.Length == 2 && fields[0].Trim() == ParameterFileIDKey)
                     {
                         ParameterFileID = fields[1].Trim();
                     }
+                    else if (fields.Length == 2 && Enum.TryParse(fields[0].Trim(), out ProgrammingModel.RegisterNames register))
+                    {
+                        Store((int)register, fields[1].Trim());
+                    }
                     else
                     {
-                        Store(RegisterNumber(fields[0].Trim()), fields[1].Trim());
+                        Log.Warn("Skipped parameter line {0}", line);
                     }
                 }
             }
