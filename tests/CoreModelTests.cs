@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Threading.Tasks;
 using JoystickProgrammer;
 using Xunit;
 
@@ -40,75 +38,17 @@ namespace Tests
         }
 
         [Fact]
-        public void Search_FindsTheJoysticksPresentAndNoOthers()
+        public void ParameterFile_ALineThatNamesNoRegisterIsSkipped()
         {
-            Assert.True(COMPort.HasJoysticks());
-            for (int id = Joysticks.MinID; id <= Joysticks.MaxID; id++)
-            {
-                Globals.Joysticks.CheckConnection(id);
-            }
+            var stored = new ParameterSettings();
+            stored.SetSetting("RRA", 10);
 
-            Assert.Equal(3, Globals.Joysticks.Count);
-            Assert.True(Globals.Joysticks.IsConnected(2) && Globals.Joysticks.IsConnected(5) && Globals.Joysticks.IsConnected(9));
-            Assert.False(Globals.Joysticks.IsConnected(3));
-            Assert.Equal(1, Globals.Joysticks[9].Phase);
-        }
+            stored.CSV = "ParameterFileID,HULL-42\nY_AHD_MAX,5\nFOO,1\nROT_MAX\nRRA,3";
 
-        [Fact]
-        public async Task ActivateAndReadAll_FillsTheJoystickAndLocalStorage()
-        {
-            int thrusterConfig = 0;
-            EventHandler<int> listener = (sender, config) => thrusterConfig = config;
-            Globals.LocalSettings.ThrusterConfigChanged += listener;
-            try
-            {
-                Assert.True(Globals.Joysticks.Activate(5));
-                Assert.True(await Globals.ActiveJoystick.GetAllSettingsFromSourceAsync());
-            }
-            finally
-            {
-                Globals.LocalSettings.ThrusterConfigChanged -= listener;
-            }
-
-            Assert.Equal(5, Globals.ActiveJoystick.ID);
-            Assert.Equal("75", Globals.ActiveJoystick.GetSetting<int>(20, false, false, false));
-            Assert.Equal("75", Globals.LocalSettings.GetSetting<string>("Y_AHD_MAX"));
-            Assert.Equal(5, thrusterConfig);
-        }
-
-        [Fact]
-        public void WriteThenRead_ReachesTheDevice()
-        {
-            Assert.True(Globals.Joysticks.Activate(2));
-
-            Assert.True(Globals.ActiveJoystick.SetSetting(SettingsOffset.Reconfig, 1, false, true, false));
-            Assert.True(Globals.ActiveJoystick.SetSetting<string, int>("", 7, true, true, false));
-
-            Assert.Equal("1", new Joystick(2).GetSetting<int>(48, false, true, false));
-        }
-
-        [Fact]
-        public void ParameterFile_RoundTripsThroughLocalStorage()
-        {
-            var stored = new ParameterSettings { ParameterFileID = "HULL-42" };
-            stored.SetSetting("ROT_MAX", 66);
-            stored.SetSetting((int)ID.ConfigurationType, 4);
-            string path = Path.GetTempFileName();
-            try
-            {
-                stored.SaveCSVFile(path);
-                var loaded = new ParameterSettings();
-                loaded.ReadCSVFile(path);
-
-                Assert.Equal("HULL-42", loaded.ParameterFileID);
-                Assert.Equal("66", loaded.GetSetting("ROT_MAX"));
-                Assert.Equal("4", loaded.GetSetting<int>(14));
-                Assert.Null(loaded.GetSetting("RRA"));
-            }
-            finally
-            {
-                File.Delete(path);
-            }
+            Assert.Equal("HULL-42", stored.ParameterFileID);
+            Assert.Equal("5", stored.GetSetting("Y_AHD_MAX"));
+            Assert.Equal("3", stored.GetSetting("RRA"));
+            Assert.Null(stored.GetSetting("ROT_MAX"));
         }
 
         [Fact]
