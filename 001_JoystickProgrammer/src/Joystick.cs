@@ -68,7 +68,8 @@ namespace JoystickProgrammer
         }
 
         /// <summary>
-        /// Reads every register from the joystick into it, and its parameters into local storage.
+        /// Reads every register from the joystick into it, and its parameters and parameter file
+        /// ID into local storage.
         /// </summary>
         /// <returns>True when every register was read.</returns>
         public Task<bool> GetAllSettingsFromSourceAsync()
@@ -93,6 +94,7 @@ namespace JoystickProgrammer
                         Globals.LocalSettings.SetSetting(register.Number, value);
                     }
                 }
+                Globals.LocalSettings.ParameterFileID = ParameterFileID;
                 return true;
             });
         }
