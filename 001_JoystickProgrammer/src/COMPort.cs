@@ -61,12 +61,13 @@ namespace JoystickProgrammer
         }
 
         /// <summary>
-        /// Asks the TIM on the active port whether any joystick ID answers.
+        /// Asks the TIM on the active port whether any joystick ID answers; false at once when the
+        /// TIM itself does not.
         /// </summary>
         public static bool HasJoysticks()
         {
             COMPort port = Globals.ActiveCOMPort;
-            if (port == null)
+            if (port == null || port.Read(0, (int)ProgrammingModel.RegisterNames.PHASE) == null)
             {
                 return false;
             }
