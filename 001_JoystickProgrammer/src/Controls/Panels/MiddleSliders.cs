@@ -161,7 +161,8 @@ namespace JoystickProgrammer.Controls.Panels
             "RevPortSpeed" => new MotionXYSpeedRevPortData(),
             "RevStbdSpeed" => new MotionXYSpeedRevStarboardData(),
             "ZSpeed" => new MotionZRotationMaxSpeedData(),
-            _ => new MotionZRotationRatioData(),    // "RotationRatio"
+            "RotationRatio" => new MotionZRotationRatioData(),
+            _ => throw new ArgumentOutOfRangeException(nameof(key), key),
         });
 
         private void buttonYAhead_Click(object sender, EventArgs e)
@@ -180,8 +181,8 @@ namespace JoystickProgrammer.Controls.Panels
 
         private void buttonXRotationPort_Click(object sender, EventArgs e)
         {
-            // The setting picks the single-window or three-window style; both are the key's slider
-            // window, so any new key must be valid for both.
+            // Both branches of the setting open the key's slider window, so any new key must be
+            // valid for both.
             if (!Settings.Default.UseCalibrationPanels)
             {
                 var plusesForm = CalibrationWindow("XRotationPort");
