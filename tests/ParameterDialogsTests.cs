@@ -94,6 +94,7 @@ namespace Tests
         public void WithNoJoystick_AnEditGoesToLocalStorage()
         {
             Globals.LocalSettings.SetSetting(Y_AHD_MAX, 80);
+            using (new Ui())
             using (var form = new MotionYForm())
             using (var modal = new UserInputModal((int)Y_AHD_MAX, false, true))
             {

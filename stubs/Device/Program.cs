@@ -1,3 +1,4 @@
+// Stand-in for the TIM and its joysticks (the device), answering the program's serial protocol.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -8,7 +9,7 @@ namespace Device
     /// Stands in for the TIM and the joysticks on its bus, as the program reaches them through the
     /// serial port. It holds the registers per joystick ID (ID 0 is the TIM), loaded from a data file,
     /// and answers each request line read from stdin with one reply line on stdout (socat links
-    /// these to a pty that the program opens as its COM port). Protocol: notes MODEL.md.
+    /// these to a pty that the program opens as its COM port). The protocol is the program's (JoystickProgrammer COMPort).
     /// <list type="bullet">
     /// <item><c>R id reg</c>: <c>id reg value</c> (a register never given a value reads 0).</item>
     /// <item><c>W id reg value</c>: stores the value and answers <c>id reg value</c> as stored
