@@ -19,11 +19,8 @@ namespace JoystickProgrammer.Forms
         {
             InitializeComponent();
             AddRow("Thruster Configuration", thrusterConfigCombo);
-            AddRegisterRows(JS_Type, JS_AssocID);
-            if (!Globals.IsTorlalor)
-            {
-                AddRegisterRows(TROLL_VALVE);
-            }
+            // One call, so the rows are read from the joystick once.
+            AddRegisterRows(Globals.IsTorlalor ? new[] { JS_Type, JS_AssocID } : new[] { JS_Type, JS_AssocID, TROLL_VALVE });
         }
 
         #region Designer
