@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -15,6 +16,7 @@ namespace Tests
     {
         private static int _count;
         private readonly Process _socat;
+        private readonly Thread _log;
 
         /// <summary>Starts a device with the TIM (phase 2) and joysticks 2, 5 and 9 (stubs/Device/device.txt).</summary>
         public DeviceFixture() : this("device.txt")
@@ -40,7 +42,19 @@ namespace Tests
                 Dispose();
                 throw new InvalidOperationException($"device on {PortName} did not start: {first} {rest}");
             }
+            _log = new Thread(() =>
+            {
+                string line;
+                while ((line = _socat.StandardError.ReadLine()) != null)
+                {
+                    Requests.Enqueue(line);
+                }
+            }) { IsBackground = true };
+            _log.Start();
         }
+
+        /// <summary>Each request line that the device answered, in order (the device logs them on stderr).</summary>
+        public ConcurrentQueue<string> Requests { get; } = new ConcurrentQueue<string>();
 
         /// <summary>The program's end of the serial link, e.g. /dev/ttyS_COM7_123_1.</summary>
         public string PortName { get; }
@@ -53,6 +67,7 @@ namespace Tests
                 Process.Start("kill", _socat.Id.ToString()).WaitForExit();
                 _socat.WaitForExit(5000);
             }
+            _log?.Join(5000);
             _socat.Dispose();
         }
     }

@@ -27,7 +27,7 @@ namespace Device
 
         /// <summary>
         /// Loads the data file (the first argument: lines "id register value", '#' starts a comment),
-        /// says so on stderr, then answers requests until stdin ends.
+        /// says so on stderr, then answers requests until stdin ends, logging each on stderr.
         /// </summary>
         public static int Main(string[] args)
         {
@@ -59,6 +59,7 @@ namespace Device
             string request;
             while ((request = Console.In.ReadLine()) != null)
             {
+                Console.Error.WriteLine(request);
                 Console.Out.Write(Answer(request) + "\n");
                 Console.Out.Flush();
             }

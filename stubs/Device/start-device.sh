@@ -5,7 +5,8 @@
 # Builds modemlines.so (the serial cable) when missing or older than its source; the device
 # itself comes from `dotnet build` at the repository root.
 # Usage: start-device.sh [PORT [DATA-FILE]]   (defaults: /dev/ttyS_COM9, device.txt beside this script)
-# Stop it with the `kill` command it prints; socat's and the device's messages go to PORT's log in /tmp.
+# Stop it with the `kill` command it prints; socat's and the device's messages, and each request
+# the device answers, go to PORT's log in /tmp.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 port=${1:-/dev/ttyS_COM9}
