@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using JoystickProgrammer;
 using JoystickProgrammer.Controls.ComboBoxes;
@@ -15,9 +16,11 @@ namespace Tests
     public class ParameterDialogsTests : IClassFixture<DeviceFixture>, IDisposable
     {
         private readonly COMPort _port;
+        private readonly DeviceFixture _device;
 
         public ParameterDialogsTests(DeviceFixture device)
         {
+            _device = device;
             COMPorts.Names(true);
             _port = COMPorts.GetFromNameAsync(device.PortName);
             _port.IsOpen = true;
@@ -88,6 +91,26 @@ namespace Tests
 
             Assert.Equal(6, changed);
             Assert.Equal("6", new Joystick(2).GetSetting("THRUST_CONFIG"));
+        }
+
+        [Fact]
+        public void ThrusterMonitor_RereadsEachSecondWhileShown_AndStopsOnceClosed()
+        {
+            Assert.True(Globals.Joysticks.Activate(5));
+            Func<int> reads = () => _device.Requests.Count(request => request == "R 5 52");
+            int before = reads();
+            // Shown as its callers show it (ShowDialog, never disposed), closed with Done after 2.5 s.
+            var form = new ThrusterMonitorForm();
+            var done = new Timer { Interval = 2500 };
+            done.Tick += (sender, e) => { done.Stop(); ((Button)form.Controls.Find("buttonDone", true)[0]).PerformClick(); };
+            form.Shown += (sender, e) => done.Start();
+            form.ShowDialog();
+            Ui.Pump(300);
+            int whileShown = reads() - before;
+            Ui.Pump(2500);
+
+            Assert.InRange(whileShown, 3, 4);
+            Assert.Equal(before + whileShown, reads());
         }
 
         [Fact]

@@ -6,7 +6,7 @@ namespace JoystickProgrammer.Forms
 {
     /// <summary>
     /// Thruster monitor: the thruster's duty cycle and on-time now, re-read from the active
-    /// joystick every second while the dialog is open. These are live readings, so they have no
+    /// joystick every second while the dialog is shown. These are live readings, so they have no
     /// Edit buttons.
     /// </summary>
     public class ThrusterMonitorForm : RegisterListForm
@@ -18,6 +18,15 @@ namespace JoystickProgrammer.Forms
                    THR_DUTY, THR_ON_TIME)
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Runs the timer only while the dialog is shown: its callers keep the closed form.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            timerMonitor.Enabled = Visible;
         }
 
         private void TimerMonitor_Tick(object sender, EventArgs e)
@@ -33,7 +42,6 @@ namespace JoystickProgrammer.Forms
             // 
             // timerMonitor
             // 
-            timerMonitor.Enabled = true;
             timerMonitor.Interval = 1000;
             timerMonitor.Tick += new EventHandler(TimerMonitor_Tick);
         }
