@@ -202,6 +202,35 @@ namespace Tests
         }
 
         [Fact]
+        public void SliderEndsAndAnEmptyBox_AreRefusedWithoutAnError()
+        {
+            Assert.True(Globals.Joysticks.Activate(2));
+            string before = new Joystick(2).GetSetting("SREV_AHD_MAX");
+            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            using (var ui = new Ui())
+            using (var window = new SliderWindow(new MotionXYSpeedRevPortData()))
+            {
+                Globals.MainWindow = window;
+                window.Show();
+                var slider = Find<TrackBar>(window, "trackBar");
+                foreach (var end in new[] { new { Value = slider.Maximum, Label = "labelRightSliderTop", Picture = "pictureRightTop" }, new { Value = slider.Minimum, Label = "labelRightSliderBottom", Picture = "pictureRightBottom" } })
+                {
+                    slider.Value = end.Value;
+                    onClick.Invoke(Find<Label>(window, end.Label), new object[] { EventArgs.Empty });
+                    onClick.Invoke(Find<PictureBox>(window, end.Picture), new object[] { EventArgs.Empty });
+                    Assert.Equal(end.Value, slider.Value);
+                }
+
+                Find<MaskedTextBox>(window, "textParameter1").Text = "";
+                Find<Button>(window, "buttonWrite").PerformClick();
+
+                Assert.Equal("Error: Please enter a value for each parameter", Assert.Single(ui.Boxes));
+                Assert.Equal(before, new Joystick(2).GetSetting("SREV_AHD_MAX"));
+            }
+        }
+
+        [Fact]
         public void NoJoystick_Shows50AndWriteShowsTheError()
         {
             Globals.Joysticks.Reset();

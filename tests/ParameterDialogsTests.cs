@@ -114,6 +114,26 @@ namespace Tests
         }
 
         [Fact]
+        public void MotionXyThruster_HidesTheEngineSelectionOfAPhase1Joystick()
+        {
+            Assert.True(Globals.Joysticks.Activate(9));
+            Assert.True(Globals.ActiveJoystick.SetSetting("THRUST_CONFIG", 5));
+            try
+            {
+                using (var form = new MotionXYThrusterForm())
+                {
+                    form.Show();
+                    Assert.False(form.Controls.Find("label33", true)[0].Visible);
+                    Assert.Equal("30%", Text(form, "label37"));
+                }
+            }
+            finally
+            {
+                Globals.ActiveJoystick.SetSetting("THRUST_CONFIG", 8);
+            }
+        }
+
+        [Fact]
         public void WithNoJoystick_AnEditGoesToLocalStorage()
         {
             Globals.LocalSettings.SetSetting(Y_AHD_MAX, 80);

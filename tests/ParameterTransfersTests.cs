@@ -108,6 +108,21 @@ namespace Tests
         }
 
         [Fact]
+        public void LocalStorageToJoystick_AFailedWriteIsReported()
+        {
+            Click("buttonLocalStorage2Joystick");
+            Form extra = Application.OpenForms.OfType<JoystickIDExtraForm>().Single();
+            Find<ComboBox>(extra, "comboJoystickID").SelectedItem = "2";
+            Find<ComboBox>(extra, "combo21").SelectedItem = "1 - Stand Alone";
+            // The link to the TIM is lost before Save.
+            _port.IsOpen = false;
+            Find<Button>(extra, "buttonSave").PerformClick();
+            Ui.WaitFor(() => extra.IsDisposed);
+
+            Assert.Equal(new[] { "Joystick Communication Error: Couldn't save Local Tool Storage to Joystick!" }, _ui.Boxes);
+        }
+
+        [Fact]
         public void LocalStorageToJoystick_EachMissingChoiceIsReported()
         {
             Click("buttonLocalStorage2Joystick");

@@ -266,8 +266,8 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>
-    /// The items of a <see cref="RadDropDownButton"/>. Adding and clearing run on the owner's UI
-    /// thread once its handle exists, so worker threads may fill the list.
+    /// The items of a <see cref="RadDropDownButton"/>. As with a control, once the owner's handle
+    /// exists they may be added and cleared only on its UI thread.
     /// </summary>
     public class RadItemOwnerCollection : Collection<RadItem>
     {
@@ -278,22 +278,19 @@ namespace Telerik.WinControls.UI
             _owner = owner;
         }
 
-        /// <summary>Inserts an item on the owner's thread.</summary>
+        /// <summary>Inserts an item; only on the owner's thread.</summary>
         protected override void InsertItem(int index, RadItem item) => OnOwnerThread(() => base.InsertItem(index, item));
 
-        /// <summary>Removes all items on the owner's thread.</summary>
+        /// <summary>Removes all items; only on the owner's thread.</summary>
         protected override void ClearItems() => OnOwnerThread(() => base.ClearItems());
 
         private void OnOwnerThread(Action change)
         {
             if (_owner.IsHandleCreated && _owner.InvokeRequired)
             {
-                _owner.Invoke(change);
+                throw new InvalidOperationException($"Cross-thread operation not valid: {_owner.Name} accessed from a thread other than the thread it was created on.");
             }
-            else
-            {
-                change();
-            }
+            change();
         }
     }
 

@@ -176,7 +176,8 @@ namespace JoystickProgrammer.Forms
         }
 
         /// <summary>
-        /// Only type 2 needs a handle ID, so combo22 is enabled for that choice alone.
+        /// Only type 2 needs a handle ID, so combo22 is enabled for that choice alone; Stand Alone
+        /// also clears a handle ID chosen before.
         /// </summary>
         private void Combo21_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -184,6 +185,7 @@ namespace JoystickProgrammer.Forms
             {
                 case "1 - Stand Alone":
                     _joystickType = 1;
+                    combo22.Text = "Select";
                     combo22.Enabled = false;
                     break;
                 case "2 - Associated":
@@ -250,20 +252,27 @@ namespace JoystickProgrammer.Forms
             {
                 // Set the CSV to the Current LocalSettings
                 Globals.ActiveJoystick.CSV = Globals.LocalSettings.CSV;
-                _ = await Globals.ActiveJoystick.CommitAllSettingsToSourceAsync();
+                bool saved = await Globals.ActiveJoystick.CommitAllSettingsToSourceAsync();
 
                 // Written after the full commit, so the chosen type is the last value sent for
                 // this register.
-                _ = Globals.ActiveJoystick.SetSetting((int)ProgrammingModel.RegisterNames.JS_Type, _joystickType, false, true);
+                saved &= Globals.ActiveJoystick.SetSetting((int)ProgrammingModel.RegisterNames.JS_Type, _joystickType, false, true);
 
                 // A zero ID means no handle was chosen, so the register is left as committed.
                 if (_joystickAssocID != 0)
                 {
-                    _ = Globals.ActiveJoystick.SetSetting((int)ProgrammingModel.RegisterNames.JS_AssocID, _joystickAssocID, false, true);
+                    saved &= Globals.ActiveJoystick.SetSetting((int)ProgrammingModel.RegisterNames.JS_AssocID, _joystickAssocID, false, true);
                 }
 
 
-                Globals.DisplayActionResult("Local Tool Storage Saved to Joystick succesfully!", MessageCategory.Info, "SUCCESS");
+                if (saved)
+                {
+                    Globals.DisplayActionResult("Local Tool Storage Saved to Joystick succesfully!", MessageCategory.Info, "SUCCESS");
+                }
+                else
+                {
+                    _ = Globals.DisplayMessageBoxError("Joystick Communication Error", "Couldn't save Local Tool Storage to Joystick!");
+                }
             }
 
             // Zero means no joystick was active before, so there is nothing to restore.

@@ -385,8 +385,8 @@ namespace JoystickProgrammer.Forms
         {
             try
             {
-                // Convert.ToInt32 throws on empty or non-numeric text; the catch below only logs
-                // it.
+                // Convert.ToInt32 throws on empty or non-numeric text; the catch below logs it and
+                // leaves the buttons as they are.
                 int id = Convert.ToInt32(comboBoxJoystickIDs.Text);
 
                 // Try to set up the access object
@@ -418,10 +418,11 @@ namespace JoystickProgrammer.Forms
             catch
             {
                 Log.Error("Exception thrown in event handler:  comboboxJoystickIDs_SelectedIndexChanged");
+                return;
             }
             
 
-            // Reached after a successful activation or after an exception in the try block.
+            // Reached only after a successful activation.
             // Globals.TIMPhase or the joystick's Phase equal to 1 disables the identify, monitor
             // and warning buttons.
             if (Globals.TIMPhase == 1 || Globals.ActiveJoystick.Phase == 1)
@@ -531,7 +532,7 @@ namespace JoystickProgrammer.Forms
         {
             Globals.Wait = true;
             PopulateSelectWithComPorts();
-            Globals.Wait = true;
+            Globals.Wait = false;
         }
 
         #endregion

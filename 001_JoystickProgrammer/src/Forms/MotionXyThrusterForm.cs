@@ -90,7 +90,7 @@ namespace JoystickProgrammer.Forms
                 // FormatException for non-numeric text, which escapes RefreshFields and, on first
                 // load, the constructor.
                 iConfigType = Convert.ToInt32(Globals.ActiveJoystick.GetSetting<int>((int)ID.ConfigurationType, false, false, false));
-                if ((Globals.ActiveJoystick.Phase == 1) && (iConfigType > 6))
+                if ((Globals.ActiveJoystick.Phase == 1) || (iConfigType > 6))
                 {
                     HideEngineSelection();
                 }

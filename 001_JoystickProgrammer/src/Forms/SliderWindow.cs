@@ -128,11 +128,13 @@ namespace JoystickProgrammer.Forms
             // get the distance to adjust the values
             int adjustAmount = trackBar.Value;
 
-            // get the current values
-            int parameter1 = Convert.ToInt32(textParameter1.Text);
-            // The masked boxes hold up to three digits. An empty box makes Convert.ToInt32 throw a
-            // FormatException.
-            int parameter2 = Convert.ToInt32(textParameter2.Text);
+            // get the current values; the masked boxes hold up to three digits, and an empty box
+            // stops the write.
+            if (!int.TryParse(textParameter1.Text, out int parameter1) || !int.TryParse(textParameter2.Text, out int parameter2))
+            {
+                Globals.DisplayMessageBoxError("Error", "Please enter a value for each parameter");
+                return;
+            }
 
             ParameterAction action;
 
@@ -313,8 +315,8 @@ namespace JoystickProgrammer.Forms
 
         private void labelRightSliderTop_Click(object sender, EventArgs e)
         {
-            // Moves one step up per click, the same step as an arrow key.
-            ++trackBar.Value;
+            // Moves one step up per click, the same step as an arrow key, and stays at the top end.
+            if (trackBar.Value < trackBar.Maximum) ++trackBar.Value;
         }
 
         /// <summary>
@@ -322,12 +324,12 @@ namespace JoystickProgrammer.Forms
         /// </summary>
         private void pictureRight1a_Click(object sender, EventArgs e)
         {
-            ++trackBar.Value;
+            if (trackBar.Value < trackBar.Maximum) ++trackBar.Value;
         }
 
         private void labelRightSliderBottom_Click(object sender, EventArgs e)
         {
-            --trackBar.Value;
+            if (trackBar.Value > trackBar.Minimum) --trackBar.Value;
         }
 
         /// <summary>
@@ -335,7 +337,7 @@ namespace JoystickProgrammer.Forms
         /// </summary>
         private void pictureRight2a_Click(object sender, EventArgs e)
         {
-            --trackBar.Value;
+            if (trackBar.Value > trackBar.Minimum) --trackBar.Value;
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)

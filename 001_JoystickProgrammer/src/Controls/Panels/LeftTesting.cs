@@ -271,7 +271,7 @@ namespace JoystickProgrammer.Controls.Panels
                 // list, so handlers do not pile up.
                 myRadMenuItem.Click += comPort_Click;
             }
-            Globals.Wait = true;
+            Globals.Wait = false;
         }
 
         private async void OpenCOMPortAsync(string comPortName)
@@ -501,7 +501,7 @@ namespace JoystickProgrammer.Controls.Panels
                 {
                     // Joystick was found, add it to the list
                     var myRadMenuItem = new RadMenuItem { Text = i.ToString(CultureInfo.InvariantCulture) };
-                    comboBoxJoystickIDs.Items.Add(myRadMenuItem);
+                    InvokeHandler.InvokeIfRequired(comboBoxJoystickIDs, new MethodInvoker(() => { comboBoxJoystickIDs.Items.Add(myRadMenuItem); }));
                     myRadMenuItem.Click += joystickID_Click;
                 }
 
@@ -699,6 +699,7 @@ namespace JoystickProgrammer.Controls.Panels
                 catch (Exception ex)
                 {
                     Log.Error(ex, "Activating Joystick Failed");
+                    return;
                 }
 
                 InvokeHandler.InvokeIfRequired(buttonIdentifyJoystick, new MethodInvoker(() =>
