@@ -39,6 +39,9 @@ namespace Torlalor.INSITE.RemotingHDS
             int options,
             out IntPtr BufPtr);
 
+        [DllImport("Netapi32.dll", EntryPoint = "NetApiBufferFree", ExactSpelling = true)]
+        private static extern int NetApiBufferFree(IntPtr Buffer);
+
         /// <summary>
         /// Field order and sizes must match the native STAT_WORKSTATION_0 layout, because
         /// PtrToStructure copies the buffer by position.
@@ -189,9 +192,9 @@ namespace Torlalor.INSITE.RemotingHDS
                     // ReturnBootTime returns null when the native call throws, and DateTime.Parse
                     // then throws ArgumentNullException out of this method.
                     DateTime dt1 = DateTime.Parse(boottime);
-                    // No stored timestamp means the notice has not been shown since it was last
-                    // cleared; the current time is recorded and true is returned.
-                    if (!File.Exists(logFilePath))
+                    // No stored timestamp, in neither file, means the notice has not been shown
+                    // since it was last cleared; the current time is recorded and true is returned.
+                    if (!File.Exists(logFilePath) && !File.Exists(GetLogFilePath(fileName1)))
                     {
                         DateTime dt2 = System.DateTime.Now;
 
@@ -230,8 +233,8 @@ namespace Torlalor.INSITE.RemotingHDS
                     {                  
                         try
                         {
-                            // If the primary file exists but cannot be read, the fallback file is
-                            // read instead.
+                            // If the primary file is missing or cannot be read, the fallback file
+                            // is read instead.
                             str = File.ReadAllText(logFilePath, System.Text.Encoding.UTF8);
                         }
 
@@ -306,9 +309,9 @@ namespace Torlalor.INSITE.RemotingHDS
                
                 if (0 == ret1)
                 {
-                    // The native buffer from NetStatisticsGet is not released with
-                    // NetApiBufferFree here.
+                    // The native buffer from NetStatisticsGet is released once it is copied.
                     workStationStats = ((STAT_WORKSTATION_0)System.Runtime.InteropServices.Marshal.PtrToStructure(bufptr, typeof(STAT_WORKSTATION_0)));
+                    NetApiBufferFree(bufptr);
                 }
                 // When the call fails the struct stays zeroed, and FromFileTime(0) yields the 1601
                 // file-time epoch converted to local time rather than an error.

@@ -64,12 +64,14 @@ namespace Torlalor.INSITE.RemotingHDS
             Boolean returnVal = false;
             try
             {
-                ServiceController service = new System.ServiceProcess.ServiceController(RemotingConstants.ServiceName);
-                // Start returns without waiting for the service to reach Running, so true means
-                // only that the start request was accepted.
-                service.Start();
-                service.Refresh();
-                returnVal = true;
+                using (ServiceController service = new System.ServiceProcess.ServiceController(RemotingConstants.ServiceName))
+                {
+                    // Start returns without waiting for the service to reach Running, so true
+                    // means only that the start request was accepted.
+                    service.Start();
+                    service.Refresh();
+                    returnVal = true;
+                }
             }
             catch (Win32Exception)
             {
@@ -91,15 +93,17 @@ namespace Torlalor.INSITE.RemotingHDS
             Boolean returnVal = false;
             try
             {
-                ServiceController service = new ServiceController(RemotingConstants.ServiceName);
-                // Any state other than Running, including StartPending, counts as not running.
-                if (System.ServiceProcess.ServiceControllerStatus.Running == service.Status)
+                using (ServiceController service = new ServiceController(RemotingConstants.ServiceName))
                 {
-                    returnVal = true;
-                }
-                else
-                {
-                    returnVal = false;
+                    // Any state other than Running, including StartPending, counts as not running.
+                    if (System.ServiceProcess.ServiceControllerStatus.Running == service.Status)
+                    {
+                        returnVal = true;
+                    }
+                    else
+                    {
+                        returnVal = false;
+                    }
                 }
             }
             catch (Win32Exception)

@@ -1,7 +1,8 @@
 /*
- * Stand-in for Netapi32.dll's NetStatisticsGet, which is not here under mono: the workstation
- * statistics (STAT_WORKSTATION_0) with StatisticsStartTime set to this machine's boot time, read
- * from "btime" in /proc/stat, as a Windows FILETIME. The other counters are zero.
+ * Stand-in for Netapi32.dll's NetStatisticsGet and NetApiBufferFree, which are not here under
+ * mono: the workstation statistics (STAT_WORKSTATION_0) with StatisticsStartTime set to this
+ * machine's boot time, read from "btime" in /proc/stat, as a Windows FILETIME. The other counters
+ * are zero.
  * Built to libnetapi32.so by Netapi32.targets; the library's dll.config maps Netapi32.dll to it.
  */
 #include <stdio.h>
@@ -37,7 +38,7 @@ static int boot_time(long long *seconds)
     return found;
 }
 
-/* Only level 0 is known. The buffer is the caller's to free with free(). */
+/* Only level 0 is known. The buffer is the caller's to free with NetApiBufferFree. */
 int NetStatisticsGet(const unsigned short *server, const unsigned short *service,
                      unsigned int level, unsigned int options, unsigned char **buffer)
 {
@@ -53,5 +54,12 @@ int NetStatisticsGet(const unsigned short *server, const unsigned short *service
         return ERROR_NOT_ENOUGH_MEMORY;
     stats->large[0] = seconds * 10000000LL + FILETIME_UNIX_EPOCH;
     *buffer = (unsigned char *)stats;
+    return NERR_Success;
+}
+
+/* Frees a buffer that NetStatisticsGet returned. */
+int NetApiBufferFree(void *buffer)
+{
+    free(buffer);
     return NERR_Success;
 }

@@ -11,7 +11,7 @@ namespace System.ServiceProcess
     /// beside this assembly; it is running while the process whose id it wrote to
     /// <c>&lt;temp&gt;/&lt;name&gt;.pid</c> (once it serves) is alive, as Linux's /proc shows.
     /// </summary>
-    public class ServiceController
+    public class ServiceController : Component
     {
         private readonly string _serviceName;
         private ServiceControllerStatus? _status;
