@@ -99,7 +99,7 @@ namespace Tests
             Assert.True(Globals.Joysticks.Activate(5));
             Func<int> reads = () => _device.Requests.Count(request => request == "R 5 52");
             int before = reads();
-            // Shown as its callers show it (ShowDialog, never disposed), closed with Done after 2.5 s.
+            // Shown with ShowDialog and closed with Done after 2.5 s; it stops reading once hidden, before any Dispose.
             var form = new ThrusterMonitorForm();
             var done = new Timer { Interval = 2500 };
             done.Tick += (sender, e) => { done.Stop(); ((Button)form.Controls.Find("buttonDone", true)[0]).PerformClick(); };

@@ -598,7 +598,7 @@ namespace JoystickProgrammer.Forms
 
         private void ButtonBasicID_Click(object sender, EventArgs e)
         {
-            SettingsBasicForm settingsForm = new SettingsBasicForm();
+            using SettingsBasicForm settingsForm = new SettingsBasicForm();
             settingsForm.ShowDialog(this);
             // Button states are re-evaluated once the dialog closes, since ShowDialog blocks until
             // then.
@@ -607,13 +607,13 @@ namespace JoystickProgrammer.Forms
 
         private void ButtonDelayAdjust_Click(object sender, EventArgs e)
         {
-            SettingsDelayAlertForm settingsForm = new SettingsDelayAlertForm();
+            using SettingsDelayAlertForm settingsForm = new SettingsDelayAlertForm();
             settingsForm.ShowDialog(this);
         }
 
         private void ButtonDataTransfers_Click(object sender, EventArgs e)
         {
-            ParameterTransfersForm dataForm = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
+            using ParameterTransfersForm dataForm = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
             dataForm.ShowDialog(this);
             CheckProportionalButtonState();
         }
@@ -633,55 +633,55 @@ namespace JoystickProgrammer.Forms
 
         private void ButtonThrusterWarning_Click(object sender, EventArgs e)
         {
-            ThrusterWarningForm settingsForm = new ThrusterWarningForm();
+            using ThrusterWarningForm settingsForm = new ThrusterWarningForm();
             settingsForm.ShowDialog(this);
         }
 
         private void ButtonThrusterMonitor_Click(object sender, EventArgs e)
         {
-            ThrusterMonitorForm dataForm = new ThrusterMonitorForm();
+            using ThrusterMonitorForm dataForm = new ThrusterMonitorForm();
             dataForm.ShowDialog(this);
         }
 
         private void ButtonThrusterOutput_Click(object sender, EventArgs e)
         {
-            ThrusterOutputForm settingsForm = new ThrusterOutputForm();
+            using ThrusterOutputForm settingsForm = new ThrusterOutputForm();
             settingsForm.ShowDialog(this);
         }
 
         private void ButtonMotionY_Click(object sender, EventArgs e)
         {
-            MotionYForm settingsForm = new MotionYForm();
+            using MotionYForm settingsForm = new MotionYForm();
             settingsForm.ShowDialog(this);
         }
 
         private void ButtonMotionX_Click(object sender, EventArgs e)
         {
-            MotionXForm settingsform = new MotionXForm();
+            using MotionXForm settingsform = new MotionXForm();
             settingsform.ShowDialog(this);
         }
 
         private void ButtonMotionXThruster_Click(object sender, EventArgs e)
         {
-            MotionXThrusterForm settingsform = new MotionXThrusterForm();
+            using MotionXThrusterForm settingsform = new MotionXThrusterForm();
             settingsform.ShowDialog(this);
         }
 
         private void ButtonMotionXY_Click(object sender, EventArgs e)
         {
-            MotionXYForm settingsForm = new MotionXYForm();
+            using MotionXYForm settingsForm = new MotionXYForm();
             settingsForm.ShowDialog(this);
         }
 
         private void ButtonMotionXYThruster_Click(object sender, EventArgs e)
         {
-            MotionXYThrusterForm settingsForm = new MotionXYThrusterForm();
+            using MotionXYThrusterForm settingsForm = new MotionXYThrusterForm();
             settingsForm.ShowDialog(this);
         }
 
         private void ButtonMotionZ_Click(object sender, EventArgs e)
         {
-            MotionZForm settingsForm = new MotionZForm();
+            using MotionZForm settingsForm = new MotionZForm();
             settingsForm.ShowDialog(this);
         }
 

@@ -218,7 +218,7 @@ namespace JoystickProgrammer.Forms
 
         private void Button33_Click(object sender, EventArgs e)  // Thruster Map XAHD Max
         {
-            var userChoice = new UserInputModal((int)ID.XahdEngineMapMax, false, false);
+            using var userChoice = new UserInputModal((int)ID.XahdEngineMapMax, false, false);
             userChoice.ShowDialog(this);
             // ShowDialog blocks until the modal closes, so the labels are reread only afterwards
             // and pick up whatever it stored.
@@ -227,14 +227,14 @@ namespace JoystickProgrammer.Forms
 
         private void Button34_Click(object sender, EventArgs e)  // Thruster Map XAST Max
         {
-            var userChoice = new UserInputModal((int)ID.XastEngineMapMax, false, false);
+            using var userChoice = new UserInputModal((int)ID.XastEngineMapMax, false, false);
             userChoice.ShowDialog(this);
             RefreshFields();
         }
 
         private void Button35_Click(object sender, EventArgs e)  // Thruster Map XAHD Min
         {
-            var userChoice = new UserInputModal((int)ID.XahdEngineMapMin, false, false);
+            using var userChoice = new UserInputModal((int)ID.XahdEngineMapMin, false, false);
             userChoice.ShowDialog(this);
             RefreshFields();
         }
@@ -242,21 +242,21 @@ namespace JoystickProgrammer.Forms
         private void Button36_Click(object sender, EventArgs e)  // Thruster Map XAST Min
         {
 
-            var userChoice = new UserInputModal((int)ID.XastEngineMapMin, false, false);
+            using var userChoice = new UserInputModal((int)ID.XastEngineMapMin, false, false);
             userChoice.ShowDialog(this);
             RefreshFields();
         }
 
         private void Button37_Click(object sender, EventArgs e) // XAX max Percent
         {
-            var userChoice = new UserInputModal((int)ID.XaxMaxOffsetPositiveMotion, false, true);
+            using var userChoice = new UserInputModal((int)ID.XaxMaxOffsetPositiveMotion, false, true);
             userChoice.ShowDialog(this);
             RefreshFields();
         }
 
         private void Button38_Click(object sender, EventArgs e) // XAX min Percent
         {
-            var userChoice = new UserInputModal((int)ID.XaxMaxOffsetNegativeMotion, false, true);
+            using var userChoice = new UserInputModal((int)ID.XaxMaxOffsetNegativeMotion, false, true);
             userChoice.ShowDialog(this);
             RefreshFields();
         }

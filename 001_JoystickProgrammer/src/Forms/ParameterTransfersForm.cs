@@ -101,7 +101,9 @@ namespace JoystickProgrammer.Forms {
     }
     private void buttonCreateNewFile_Click(object sender, EventArgs e) {
       // The new ID is entered first so it can be offered as the file name.
-      new NewParameterFileForm().ShowDialog();
+      using (var newFileForm = new NewParameterFileForm()) {
+        newFileForm.ShowDialog();
+      }
       saveFileDialog.FileName = GetPossibleFileName(new[] { "new", "local", "joystick" });
       if (saveFileDialog.ShowDialog() != DialogResult.OK) {
         return;

@@ -726,26 +726,26 @@ namespace JoystickProgrammer.Controls.Panels
         #region Application Configuration
         private void buttonSystemConfiguration_Click(object sender, EventArgs e)
         {
-            var Dialog = new SettingsBasicForm();
+            using var Dialog = new SettingsBasicForm();
             Dialog.ShowDialog(this);
         }
 
         private void buttonThrusterButtonFunction_Click(object sender, EventArgs e)
         {
-            var Dialog = new ThrusterButtonFunction();
+            using var Dialog = new ThrusterButtonFunction();
             Dialog.ShowDialog(this);
         }
 
         private void buttonProportionalThrusterSettings_Click(object sender, EventArgs e)
         {
-            var Dialog = new ThrusterOutputForm();
+            using var Dialog = new ThrusterOutputForm();
             Dialog.ShowDialog(this);
         }
 
 
         private void buttonSpecialOptions_Click(object sender, EventArgs e)
         {
-            var Dialog = new SpecialOptions();
+            using var Dialog = new SpecialOptions();
             Dialog.ShowDialog(this);
         }
 
@@ -770,7 +770,7 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // Opened with OnVisibleAction.None; like the other dialogs here, it is modal and owned
             // by this panel.
-            var Dialog = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
+            using var Dialog = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
             Dialog.ShowDialog(this);
         }
 

@@ -55,53 +55,53 @@ namespace JoystickProgrammer.Controls.Panels
         /// Each handler below blocks until its dialog closes. Passing this as owner keeps the
         /// dialog above the panel's form.
         /// </summary>
-        private void buttonMotionY_Click(object sender, EventArgs e) => new MotionYForm().ShowDialog(this);
+        private void buttonMotionY_Click(object sender, EventArgs e) { using (var dialog = new MotionYForm()) dialog.ShowDialog(this); }
 
         /// <summary>
         /// Port and ahead buttons sit in table column 0, starboard and astern in column 1. Keep
         /// each handler's data type matching the side its button is placed on.
         /// </summary>
-        private void buttonYAhead_Click(object sender, EventArgs e) => new SliderWindow(new MotionYAheadData()).ShowDialog(this);
+        private void buttonYAhead_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionYAheadData())) dialog.ShowDialog(this); }
 
-        private void buttonYAstern_Click(object sender, EventArgs e) => new SliderWindow(new MotionYAsternData()).ShowDialog(this);
+        private void buttonYAstern_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionYAsternData())) dialog.ShowDialog(this); }
 
-        private void buttonMotionX_Click(object sender, EventArgs e) => new MotionXForm().ShowDialog(this);
+        private void buttonMotionX_Click(object sender, EventArgs e) { using (var dialog = new MotionXForm()) dialog.ShowDialog(this); }
 
-        private void buttonXRotationPort_Click(object sender, EventArgs e) => new SliderWindow(new MotionXRotationPortData()).ShowDialog(this);
+        private void buttonXRotationPort_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXRotationPortData())) dialog.ShowDialog(this); }
 
-        private void buttonXRotationStarboard_Click(object sender, EventArgs e) => new SliderWindow(new MotionXRotationStarboardData()).ShowDialog(this);
+        private void buttonXRotationStarboard_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXRotationStarboardData())) dialog.ShowDialog(this); }
 
-        private void buttonXFwdAftPort_Click(object sender, EventArgs e) => new SliderWindow(new MotionXFwdAftPortData()).ShowDialog(this);
+        private void buttonXFwdAftPort_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXFwdAftPortData())) dialog.ShowDialog(this); }
 
-        private void buttonXFwdAftStarboard_Click(object sender, EventArgs e) => new SliderWindow(new MotionXFwdAftStarboardData()).ShowDialog(this);
+        private void buttonXFwdAftStarboard_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXFwdAftStarboardData())) dialog.ShowDialog(this); }
 
-        private void buttonMotionXY_Click(object sender, EventArgs e) => new MotionXYForm().ShowDialog(this);
+        private void buttonMotionXY_Click(object sender, EventArgs e) { using (var dialog = new MotionXYForm()) dialog.ShowDialog(this); }
 
-        private void buttonXYRotationFwdPort_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYRotationFwdPortData()).ShowDialog(this);
+        private void buttonXYRotationFwdPort_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYRotationFwdPortData())) dialog.ShowDialog(this); }
 
-        private void buttonXYRotationFwdStarboard_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYRotationFwdStarboardData()).ShowDialog(this);
+        private void buttonXYRotationFwdStarboard_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYRotationFwdStarboardData())) dialog.ShowDialog(this); }
 
-        private void buttonXYSpeedFwdPort_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYSpeedFwdPortData()).ShowDialog(this);
+        private void buttonXYSpeedFwdPort_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYSpeedFwdPortData())) dialog.ShowDialog(this); }
 
-        private void buttonXYSpeedFwdStarboard_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYSpeedFwdStarboardData()).ShowDialog(this);
+        private void buttonXYSpeedFwdStarboard_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYSpeedFwdStarboardData())) dialog.ShowDialog(this); }
 
-        private void buttonXYRotationRevPort_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYRotationRevPortData()).ShowDialog(this);
+        private void buttonXYRotationRevPort_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYRotationRevPortData())) dialog.ShowDialog(this); }
 
-        private void buttonXYRotationRevStarboard_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYRotationRevStarboardData()).ShowDialog(this);
+        private void buttonXYRotationRevStarboard_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYRotationRevStarboardData())) dialog.ShowDialog(this); }
 
-        private void buttonXYSpeedRevPort_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYSpeedRevPortData()).ShowDialog(this);
+        private void buttonXYSpeedRevPort_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYSpeedRevPortData())) dialog.ShowDialog(this); }
 
-        private void buttonXYSpeedRevStarboard_Click(object sender, EventArgs e) => new SliderWindow(new MotionXYSpeedRevStarboardData()).ShowDialog(this);
+        private void buttonXYSpeedRevStarboard_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionXYSpeedRevStarboardData())) dialog.ShowDialog(this); }
 
-        private void buttonMotionZ_Click(object sender, EventArgs e) => new MotionZForm().ShowDialog(this);
+        private void buttonMotionZ_Click(object sender, EventArgs e) { using (var dialog = new MotionZForm()) dialog.ShowDialog(this); }
         
-        private void buttonZRotationMaxSpeed_Click(object sender, EventArgs e) => new SliderWindow(new MotionZRotationMaxSpeedData()).ShowDialog(this);
+        private void buttonZRotationMaxSpeed_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionZRotationMaxSpeedData())) dialog.ShowDialog(this); }
 
-        private void buttonZRotationRatio_Click(object sender, EventArgs e) => new SliderWindow(new MotionZRotationRatioData()).ShowDialog(this);
+        private void buttonZRotationRatio_Click(object sender, EventArgs e) { using (var dialog = new SliderWindow(new MotionZRotationRatioData())) dialog.ShowDialog(this); }
 
-        private void buttonThrusterWarning_Click(object sender, EventArgs e) => new ThrusterWarningForm().ShowDialog(this);
+        private void buttonThrusterWarning_Click(object sender, EventArgs e) { using (var dialog = new ThrusterWarningForm()) dialog.ShowDialog(this); }
 
-        private void buttonThrusterMonitor_Click(object sender, EventArgs e) => new ThrusterMonitorForm().ShowDialog(this);
+        private void buttonThrusterMonitor_Click(object sender, EventArgs e) { using (var dialog = new ThrusterMonitorForm()) dialog.ShowDialog(this); }
 
         /// <summary>
         /// Components are released only on an explicit Dispose, not from the finalizer. The base

@@ -169,13 +169,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // The string tells the dialog which setting to calibrate. Each button passes its own
             // key, and the keys do not always match the button names.
-            var gaugeForm = CalibrationWindow("YAheadSpeed");
+            using var gaugeForm = CalibrationWindow("YAheadSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonYAstern_Click(object sender, EventArgs e)
         {
-            var gaugeForm = CalibrationWindow("YAsternSpeed");
+            using var gaugeForm = CalibrationWindow("YAsternSpeed");
             gaugeForm.ShowDialog(this);
         }
 
@@ -185,12 +185,12 @@ namespace JoystickProgrammer.Controls.Panels
             // valid for both.
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XRotationPort");
+                using var plusesForm = CalibrationWindow("XRotationPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XRotationPort");
+                using var plusesForm = CalibrationWindow("XRotationPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -199,12 +199,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XRotationStarboard");
+                using var plusesForm = CalibrationWindow("XRotationStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XRotationStarboard");
+                using var plusesForm = CalibrationWindow("XRotationStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -213,12 +213,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XFwdRevPort");
+                using var plusesForm = CalibrationWindow("XFwdRevPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XFwdRevPort");
+                using var plusesForm = CalibrationWindow("XFwdRevPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -227,12 +227,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XFwdRevStarboard");
+                using var plusesForm = CalibrationWindow("XFwdRevStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XFwdRevStarboard");
+                using var plusesForm = CalibrationWindow("XFwdRevStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -241,12 +241,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XYRotationFwdPort");
+                using var plusesForm = CalibrationWindow("XYRotationFwdPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XYRotationFwdPort");
+                using var plusesForm = CalibrationWindow("XYRotationFwdPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -255,12 +255,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
+                using var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
+                using var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -269,13 +269,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // The key is "FwdPortSpeed", not a name built from the button name. Copy keys exactly
             // as the forms expect them.
-            var gaugeForm = CalibrationWindow("FwdPortSpeed");
+            using var gaugeForm = CalibrationWindow("FwdPortSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonXYSpeedFwdStarboard_Click(object sender, EventArgs e)
         {
-            var gaugeForm = CalibrationWindow("FwdStbdSpeed");
+            using var gaugeForm = CalibrationWindow("FwdStbdSpeed");
             gaugeForm.ShowDialog(this);
         }
 
@@ -283,7 +283,7 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // Rotation speed uses the key "ZSpeed", and the ratio button below uses
             // "RotationRatio".
-            var gaugeForm = CalibrationWindow("ZSpeed");
+            using var gaugeForm = CalibrationWindow("ZSpeed");
             gaugeForm.ShowDialog(this);
         }
 
@@ -291,12 +291,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("RotationRatio");
+                using var plusesForm = CalibrationWindow("RotationRatio");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("RotationRatio");
+                using var plusesForm = CalibrationWindow("RotationRatio");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -306,14 +306,14 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // These thruster dialogs take no key. Each form type decides on its own what it
             // calibrates.
-            var barsForm = new MotionXThrusterForm();
+            using var barsForm = new MotionXThrusterForm();
             barsForm.ShowDialog(this);
         }
 
         //Diagonal Propulsion button (DT - Type 2)
         private void radbuttonMotionXYThruster_Click(object sender, EventArgs e)
         {
-            var barsForm = new MotionXYThrusterForm();
+            using var barsForm = new MotionXYThrusterForm();
             barsForm.ShowDialog(this);
         }
 
@@ -321,12 +321,12 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XYRotationRevPort");
+                using var plusesForm = CalibrationWindow("XYRotationRevPort");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XYRotationRevPort");
+                using var plusesForm = CalibrationWindow("XYRotationRevPort");
                 plusesForm.ShowDialog(this);
             }
         }
@@ -335,25 +335,25 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                var plusesForm = CalibrationWindow("XYRotationRevStarboard");
+                using var plusesForm = CalibrationWindow("XYRotationRevStarboard");
                 plusesForm.ShowDialog(this);
             }
             else
             {
-                var plusesForm = CalibrationWindow("XYRotationRevStarboard");
+                using var plusesForm = CalibrationWindow("XYRotationRevStarboard");
                 plusesForm.ShowDialog(this);
             }
         }
 
         private void buttonXYSpeedRevPort_Click(object sender, EventArgs e)
         {
-            var gaugeForm = CalibrationWindow("RevPortSpeed");
+            using var gaugeForm = CalibrationWindow("RevPortSpeed");
             gaugeForm.ShowDialog(this);
         }
 
         private void buttonXYSpeedRevStarboard_Click(object sender, EventArgs e)
         {
-            var gaugeForm = CalibrationWindow("RevStbdSpeed");
+            using var gaugeForm = CalibrationWindow("RevStbdSpeed");
             gaugeForm.ShowDialog(this);
         }
 
@@ -361,7 +361,7 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // This button sits on the Sideways Propulsion Power page, so it is enabled and
             // disabled together with page 2.
-            var barsForm = new MotionXThrusterMinimum();
+            using var barsForm = new MotionXThrusterMinimum();
             barsForm.ShowDialog(this);
         }
         
