@@ -279,18 +279,25 @@ namespace Telerik.WinControls.UI
         }
 
         /// <summary>Inserts an item; only on the owner's thread.</summary>
-        protected override void InsertItem(int index, RadItem item) => OnOwnerThread(() => base.InsertItem(index, item));
+        protected override void InsertItem(int index, RadItem item)
+        {
+            CheckOwnerThread();
+            base.InsertItem(index, item);
+        }
 
         /// <summary>Removes all items; only on the owner's thread.</summary>
-        protected override void ClearItems() => OnOwnerThread(() => base.ClearItems());
+        protected override void ClearItems()
+        {
+            CheckOwnerThread();
+            base.ClearItems();
+        }
 
-        private void OnOwnerThread(Action change)
+        private void CheckOwnerThread()
         {
             if (_owner.IsHandleCreated && _owner.InvokeRequired)
             {
                 throw new InvalidOperationException($"Cross-thread operation not valid: {_owner.Name} accessed from a thread other than the thread it was created on.");
             }
-            change();
         }
     }
 
