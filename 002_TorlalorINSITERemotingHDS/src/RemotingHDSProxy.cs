@@ -27,7 +27,7 @@ namespace Torlalor.INSITE.RemotingHDS
         /// written or read.
         /// </summary>
         private const string fileName = "Logs\\lst-rstrt-msg-tm";
-        private const string fileName1 = "Logs\\lst-rstrt-msg-tm_";
+        private const string fallbackFileName = "Logs\\lst-rstrt-msg-tm_";
 
         private IRemotingHDS _remotingHDS;
 
@@ -162,9 +162,7 @@ namespace Torlalor.INSITE.RemotingHDS
         /// <returns>True if the service is running, false otherwise.</returns>
         public bool IsHDServiceRunning()
         {
-            bool returnVal = false;
-            returnVal = isServiceRunning();
-            return returnVal;
+            return isServiceRunning();
         }
 
         /// <summary>
@@ -180,27 +178,24 @@ namespace Torlalor.INSITE.RemotingHDS
         /// <summary>
         /// Reads from a log file to determine whether to display the HD disclosure message. 
         /// </summary>
-        /// <returns>True if the service is running, false otherwise.</returns>
+        /// <returns>True if the message is to be displayed, false otherwise.</returns>
         public bool DisplayMessage()
         {
            
                 bool retVal;
-                String str = "";
+                String storedTime = "";
                 String logFilePath = GetLogFilePath(fileName);
 
-                    String boottime = ReturnBootTime();
                     // ReturnBootTime returns null when the native call throws, and DateTime.Parse
                     // then throws ArgumentNullException out of this method.
-                    DateTime dt1 = DateTime.Parse(boottime);
+                    DateTime bootTime = DateTime.Parse(ReturnBootTime());
                     // No stored timestamp, in neither file, means the notice has not been shown
                     // since it was last cleared; the current time is recorded and true is returned.
-                    if (!File.Exists(logFilePath) && !File.Exists(GetLogFilePath(fileName1)))
+                    if (!File.Exists(logFilePath) && !File.Exists(GetLogFilePath(fallbackFileName)))
                     {
-                        DateTime dt2 = System.DateTime.Now;
-
                         // The timestamp is written with the current culture's format and later
                         // read back with DateTime.Parse, so both must run under the same culture.
-                        String currentTime = dt2.ToString();
+                        String currentTime = DateTime.Now.ToString();
                         try
                         {
                             File.WriteAllText(logFilePath, currentTime, System.Text.Encoding.UTF8);
@@ -210,14 +205,14 @@ namespace Torlalor.INSITE.RemotingHDS
                         {
                             if (e is IOException || e is System.Security.SecurityException || e is System.UnauthorizedAccessException)
                             {
-                                logFilePath = GetLogFilePath(fileName1);
+                                logFilePath = GetLogFilePath(fallbackFileName);
                                 try
                                 {
                                     File.WriteAllText(logFilePath, currentTime, System.Text.Encoding.UTF8);
                                     retVal = true;           
                                 }
-                                catch(Exception a) {
-                                    if (a is IOException || a is System.Security.SecurityException || a is System.UnauthorizedAccessException)
+                                catch(Exception fallbackException) {
+                                    if (fallbackException is IOException || fallbackException is System.Security.SecurityException || fallbackException is System.UnauthorizedAccessException)
                                     {
                                         retVal = false;
                                     }
@@ -235,7 +230,7 @@ namespace Torlalor.INSITE.RemotingHDS
                         {
                             // If the primary file is missing or cannot be read, the fallback file
                             // is read instead.
-                            str = File.ReadAllText(logFilePath, System.Text.Encoding.UTF8);
+                            storedTime = File.ReadAllText(logFilePath, System.Text.Encoding.UTF8);
                         }
 
                         catch (Exception e)
@@ -244,13 +239,13 @@ namespace Torlalor.INSITE.RemotingHDS
                             {
                                 try
                                 {
-                                    logFilePath = GetLogFilePath(fileName1);
-                                    str = File.ReadAllText(logFilePath, System.Text.Encoding.UTF8);
+                                    logFilePath = GetLogFilePath(fallbackFileName);
+                                    storedTime = File.ReadAllText(logFilePath, System.Text.Encoding.UTF8);
                                 }
-                                catch(Exception a) {
-                                    // When both reads fail, str stays empty, Parse below throws
+                                catch(Exception fallbackException) {
+                                    // When both reads fail, storedTime stays empty, Parse below throws
                                     // and the catch sets false.
-                                    if (a is IOException || a is System.Security.SecurityException || a is System.UnauthorizedAccessException)
+                                    if (fallbackException is IOException || fallbackException is System.Security.SecurityException || fallbackException is System.UnauthorizedAccessException)
                                         retVal = false;
                                     else throw;       
                                    
@@ -262,13 +257,12 @@ namespace Torlalor.INSITE.RemotingHDS
                         try 
                         { 
                           
-                            DateTime readTime = DateTime.Parse(str);
+                            DateTime readTime = DateTime.Parse(storedTime);
 
-                            int i = DateTime.Compare(dt1, readTime);
                             // The notice shows only when the boot time is earlier than the stored
                             // time; for example boot 09:00 and stored 10:00 gives true, while a
                             // reboot at 11:00 after that gives false.
-                            if (i < 0)
+                            if (DateTime.Compare(bootTime, readTime) < 0)
                             {
 
                                 retVal = true;
@@ -303,20 +297,18 @@ namespace Torlalor.INSITE.RemotingHDS
             {
                 // Level 0 with the LanmanWorkstation service yields the workstation statistics,
                 // whose start time approximates the last boot.
-                int ret1 = NetStatisticsGet(null, "LanmanWorkstation", 0, 0, out bufptr);
+                int status = NetStatisticsGet(null, "LanmanWorkstation", 0, 0, out bufptr);
                 STAT_WORKSTATION_0 workStationStats = new STAT_WORKSTATION_0();
-                String str = null;
-               
-                if (0 == ret1)
+
+                if (0 == status)
                 {
                     // The native buffer from NetStatisticsGet is released once it is copied.
-                    workStationStats = ((STAT_WORKSTATION_0)System.Runtime.InteropServices.Marshal.PtrToStructure(bufptr, typeof(STAT_WORKSTATION_0)));
+                    workStationStats = ((STAT_WORKSTATION_0)Marshal.PtrToStructure(bufptr, typeof(STAT_WORKSTATION_0)));
                     NetApiBufferFree(bufptr);
                 }
                 // When the call fails the struct stays zeroed, and FromFileTime(0) yields the 1601
                 // file-time epoch converted to local time rather than an error.
-                str = (DateTime.FromFileTime(workStationStats.StatisticsStartTime)).ToString();
-                ret = str;
+                ret = DateTime.FromFileTime(workStationStats.StatisticsStartTime).ToString();
             }
             catch
             {
@@ -339,9 +331,8 @@ namespace Torlalor.INSITE.RemotingHDS
             String valueName = "Libraries";
             // A missing registry key makes ReadValue throw NullReferenceException, and a missing
             // value gives null, which makes Path.Combine throw.
-            String n= ReadValue(key, valueName);
-            String result = Path.Combine(n, logFileName);
-            return result;
+            String librariesPath = ReadValue(key, valueName);
+            return Path.Combine(librariesPath, logFileName);
 
         }
         /// <summary>
@@ -349,14 +340,14 @@ namespace Torlalor.INSITE.RemotingHDS
         /// </summary>
         public void DeleteLogFile()
         {
-            String path1 = GetLogFilePath(fileName);
+            String logFilePath = GetLogFilePath(fileName);
             try
             {
                 // Both the primary and fallback files are removed so the next DisplayMessage call
                 // treats the notice as not yet shown.
-                if (File.Exists(path1)) File.Delete(path1);
-                path1 = GetLogFilePath(fileName1);
-                if (File.Exists(path1)) File.Delete(path1);
+                if (File.Exists(logFilePath)) File.Delete(logFilePath);
+                logFilePath = GetLogFilePath(fallbackFileName);
+                if (File.Exists(logFilePath)) File.Delete(logFilePath);
 
             }
               catch(IOException)
@@ -371,7 +362,7 @@ namespace Torlalor.INSITE.RemotingHDS
         public string ReadValue(string keyName, string valueName)
         {
             RegistryKey localMachine = null;
-            RegistryKey loggingConfiguration = null;
+            RegistryKey subKey = null;
 
             try
             {
@@ -379,13 +370,13 @@ namespace Torlalor.INSITE.RemotingHDS
                 // affects other code using the same instance.
                 localMachine = Registry.LocalMachine;
 
-                loggingConfiguration = localMachine.OpenSubKey(keyName);
-                string logConfigFile = (string)loggingConfiguration.GetValue(valueName);
+                subKey = localMachine.OpenSubKey(keyName);
+                string value = (string)subKey.GetValue(valueName);
 
-                loggingConfiguration.Close();
+                subKey.Close();
                 localMachine.Close();
 
-                return logConfigFile;
+                return value;
             }
             finally
             {
@@ -394,8 +385,8 @@ namespace Torlalor.INSITE.RemotingHDS
                 if (localMachine != null)
                     localMachine.Close();
 
-                if (loggingConfiguration != null)
-                    loggingConfiguration.Close();
+                if (subKey != null)
+                    subKey.Close();
             }
         }
     }
