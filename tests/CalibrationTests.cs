@@ -22,7 +22,7 @@ namespace Tests
         public CalibrationTests(DeviceFixture device)
         {
             COMPorts.Names(true);
-            _port = COMPorts.GetFromNameAsync(device.PortName);
+            _port = COMPorts.GetFromName(device.PortName);
             _port.IsOpen = true;
         }
 

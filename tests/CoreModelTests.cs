@@ -15,7 +15,7 @@ namespace Tests
         public CoreModelTests(DeviceFixture device)
         {
             COMPorts.Names(true);
-            _port = COMPorts.GetFromNameAsync(device.PortName);
+            _port = COMPorts.GetFromName(device.PortName);
             _port.IsOpen = true;
         }
 
@@ -62,7 +62,7 @@ namespace Tests
             _port.IsOpen = false;
             COMPortState state = COMPortState.Open;
             Globals.COMPorts.RegisterCOMStateChangedListener((sender, e) => state = e.NewCOMPortState);
-            COMPort missing = COMPorts.GetFromNameAsync("/dev/ttyS_COM_missing");
+            COMPort missing = COMPorts.GetFromName("/dev/ttyS_COM_missing");
             missing.IsOpen = true;
 
             Assert.False(missing.IsOpen);

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 11, parameter transfers between the joysticks (the device stand-in), local storage and
+    /// Parameter transfers between the joysticks (the device stand-in), local storage and
     /// .joy files, through ParameterTransfersForm and the dialogs it opens.
     /// </summary>
     public class ParameterTransfersTests : IClassFixture<DeviceFixture>, IDisposable
@@ -25,7 +25,7 @@ namespace Tests
         public ParameterTransfersTests(DeviceFixture device)
         {
             COMPorts.Names(true);
-            _port = COMPorts.GetFromNameAsync(device.PortName);
+            _port = COMPorts.GetFromName(device.PortName);
             _port.IsOpen = true;
             for (int id = Joysticks.MinID; id <= Joysticks.MaxID; id++)
             {
@@ -95,8 +95,8 @@ namespace Tests
                 grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))));
 
             Find<ComboBox>(extra, "comboJoystickID").SelectedItem = "2";
-            Find<ComboBox>(extra, "combo21").SelectedItem = "2 - Associated";
-            Find<ComboBox>(extra, "combo22").SelectedItem = "7";
+            Find<ComboBox>(extra, "comboJoystickType").SelectedItem = "2 - Associated";
+            Find<ComboBox>(extra, "comboAssociatedID").SelectedItem = "7";
             Find<Button>(extra, "buttonSave").PerformClick();
             Ui.WaitFor(() => extra.IsDisposed);
 
@@ -113,7 +113,7 @@ namespace Tests
             Click("buttonLocalStorage2Joystick");
             Form extra = Application.OpenForms.OfType<JoystickIDExtraForm>().Single();
             Find<ComboBox>(extra, "comboJoystickID").SelectedItem = "2";
-            Find<ComboBox>(extra, "combo21").SelectedItem = "1 - Stand Alone";
+            Find<ComboBox>(extra, "comboJoystickType").SelectedItem = "1 - Stand Alone";
             // The link to the TIM is lost before Save.
             _port.IsOpen = false;
             Find<Button>(extra, "buttonSave").PerformClick();
@@ -132,7 +132,7 @@ namespace Tests
             save.PerformClick();
             Find<ComboBox>(extra, "comboJoystickID").SelectedItem = "9";
             save.PerformClick();
-            Find<ComboBox>(extra, "combo21").SelectedItem = "2 - Associated";
+            Find<ComboBox>(extra, "comboJoystickType").SelectedItem = "2 - Associated";
             save.PerformClick();
             Ui.Pump();
 

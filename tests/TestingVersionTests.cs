@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 12, the Testing version: MainWindowTesting and LeftTesting's jobs against the device
+    /// The Testing version: MainWindowTesting and LeftTesting's jobs against the device
     /// stand-in (joysticks 2, 5 and 9).
     /// </summary>
     public class TestingVersionTests : TestingWindow, IClassFixture<DeviceFixture>

@@ -52,9 +52,9 @@ namespace JoystickProgrammer
         }
 
         /// <summary>
-        /// The port with this name. It returns at once: the port is not opened.
+        /// The port with this name; the port is not opened.
         /// </summary>
-        public static COMPort GetFromNameAsync(string name)
+        public static COMPort GetFromName(string name)
         {
             lock (Ports)
             {

@@ -21,7 +21,7 @@ namespace JoystickProgrammer.Forms
         private int _joystickAssocID;
         private int _previousConnectedJoystickID;
         private IContainer components;
-        private ComboBox combo22;
+        private ComboBox comboAssociatedID;
         private TableLayoutPanel tableLayoutPanel1;
         private Panel panel1;
         private Panel panel2;
@@ -33,7 +33,7 @@ namespace JoystickProgrammer.Forms
         private Button buttonExit;
         private Button buttonSave;
         private ComboBox comboJoystickID;
-        private ComboBox combo21;
+        private ComboBox comboJoystickType;
         private Panel panel3;
         private TableLayoutPanel tableLayoutPanel3;
         private Label label3;
@@ -64,8 +64,8 @@ namespace JoystickProgrammer.Forms
             PopulateAssociatedIDs();
             PopulateJoystickGrid();
             comboJoystickID.Text = "Select";
-            combo21.Text = "Select";
-            combo22.Text = "Select";
+            comboJoystickType.Text = "Select";
+            comboAssociatedID.Text = "Select";
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace JoystickProgrammer.Forms
         /// </summary>
         private void PopulateAssociatedIDs()
         {
-            combo22.Items.Clear();
-            combo22.Items.Add("Select");
+            comboAssociatedID.Items.Clear();
+            comboAssociatedID.Items.Add("Select");
 
             for (int i = Joysticks.MinID; i <= Joysticks.MaxID; i++)
             {
@@ -84,10 +84,10 @@ namespace JoystickProgrammer.Forms
                     continue;
                 }
 
-                combo22.Items.Add(i.ToString(CultureInfo.InvariantCulture));
+                comboAssociatedID.Items.Add(i.ToString(CultureInfo.InvariantCulture));
             }
 
-            combo22.Text = "Select";
+            comboAssociatedID.Text = "Select";
         }
 
         private void PopulateJoystickGrid()
@@ -163,45 +163,45 @@ namespace JoystickProgrammer.Forms
             if (curOption.Equals("Select"))
             {
                 _joystickID = 0;
-                combo21.Enabled = false;
-                combo22.Enabled = false;
+                comboJoystickType.Enabled = false;
+                comboAssociatedID.Enabled = false;
             }
             else
             {
                 _joystickID = Convert.ToInt32(comboJoystickID.Text);
-                combo21.Enabled = true;
-                combo22.Enabled = true;
+                comboJoystickType.Enabled = true;
+                comboAssociatedID.Enabled = true;
             }
 
         }
 
         /// <summary>
-        /// Only type 2 needs a handle ID, so combo22 is enabled for that choice alone; Stand Alone
-        /// also clears a handle ID chosen before.
+        /// Only type 2 needs a handle ID, so comboAssociatedID is enabled for that choice alone;
+        /// Stand Alone also clears a handle ID chosen before.
         /// </summary>
-        private void Combo21_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboJoystickType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (combo21.Text)
+            switch (comboJoystickType.Text)
             {
                 case "1 - Stand Alone":
                     _joystickType = 1;
-                    combo22.Text = "Select";
-                    combo22.Enabled = false;
+                    comboAssociatedID.Text = "Select";
+                    comboAssociatedID.Enabled = false;
                     break;
                 case "2 - Associated":
                     _joystickType = 2;
-                    combo22.Enabled = true;
+                    comboAssociatedID.Enabled = true;
                     break;
                 default:
                     _joystickType = 0;
-                    combo22.Enabled = false;
+                    comboAssociatedID.Enabled = false;
                     break;
             }
         }
 
-        private void Combo22_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboAssociatedID_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string curOption = combo22.Text;
+            string curOption = comboAssociatedID.Text;
 
             if (curOption.Equals("Select"))
             {
@@ -209,7 +209,7 @@ namespace JoystickProgrammer.Forms
                 return;
             }
 
-            _joystickAssocID = Convert.ToInt32(combo22.Text);
+            _joystickAssocID = Convert.ToInt32(comboAssociatedID.Text);
         }
 
         private async void ButtonSave_Click(object sender, EventArgs e)
@@ -311,7 +311,7 @@ namespace JoystickProgrammer.Forms
         private void InitializeComponent()
         {
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
-            combo22 = new ComboBox();
+            comboAssociatedID = new ComboBox();
             tableLayoutPanel1 = new TableLayoutPanel();
             label14 = new Label();
             flowLayoutPanel1 = new FlowLayoutPanel();
@@ -322,7 +322,7 @@ namespace JoystickProgrammer.Forms
             panel2 = new Panel();
             label2 = new Label();
             label21 = new Label();
-            combo21 = new ComboBox();
+            comboJoystickType = new ComboBox();
             comboJoystickID = new ComboBox();
             panel3 = new Panel();
             tableLayoutPanel3 = new TableLayoutPanel();
@@ -337,20 +337,20 @@ namespace JoystickProgrammer.Forms
             ((ISupportInitialize)gridJoysticks).BeginInit();
             SuspendLayout();
             // 
-            // combo22
+            // comboAssociatedID
             // 
-            combo22.DropDownStyle = ComboBoxStyle.DropDownList;
-            combo22.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            combo22.FormattingEnabled = true;
-            combo22.Items.AddRange(new object[] {
+            comboAssociatedID.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboAssociatedID.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            comboAssociatedID.FormattingEnabled = true;
+            comboAssociatedID.Items.AddRange(new object[] {
             "-1"});
-            combo22.Location = new System.Drawing.Point(384, 161);
-            combo22.Margin = new Padding(2, 13, 2, 2);
-            combo22.Name = "combo22";
-            combo22.Size = new System.Drawing.Size(180, 27);
-            combo22.Sorted = true;
-            combo22.TabIndex = 3;
-            combo22.SelectedIndexChanged += new EventHandler(Combo22_SelectedIndexChanged);
+            comboAssociatedID.Location = new System.Drawing.Point(384, 161);
+            comboAssociatedID.Margin = new Padding(2, 13, 2, 2);
+            comboAssociatedID.Name = "comboAssociatedID";
+            comboAssociatedID.Size = new System.Drawing.Size(180, 27);
+            comboAssociatedID.Sorted = true;
+            comboAssociatedID.TabIndex = 3;
+            comboAssociatedID.SelectedIndexChanged += new EventHandler(ComboAssociatedID_SelectedIndexChanged);
             // 
             // tableLayoutPanel1
             // 
@@ -359,13 +359,13 @@ namespace JoystickProgrammer.Forms
             tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 39.14081F));
             tableLayoutPanel1.Controls.Add(label14, 0, 2);
             tableLayoutPanel1.Controls.Add(flowLayoutPanel1, 0, 8);
-            tableLayoutPanel1.Controls.Add(combo22, 1, 4);
+            tableLayoutPanel1.Controls.Add(comboAssociatedID, 1, 4);
             tableLayoutPanel1.Controls.Add(labelHeading, 0, 0);
             tableLayoutPanel1.Controls.Add(panel1, 0, 1);
             tableLayoutPanel1.Controls.Add(panel2, 0, 7);
             tableLayoutPanel1.Controls.Add(label2, 0, 4);
             tableLayoutPanel1.Controls.Add(label21, 0, 3);
-            tableLayoutPanel1.Controls.Add(combo21, 1, 3);
+            tableLayoutPanel1.Controls.Add(comboJoystickType, 1, 3);
             tableLayoutPanel1.Controls.Add(comboJoystickID, 1, 2);
             tableLayoutPanel1.Controls.Add(panel3, 0, 5);
             tableLayoutPanel1.Controls.Add(tableLayoutPanel3, 0, 6);
@@ -502,22 +502,22 @@ namespace JoystickProgrammer.Forms
             label21.Text = "Joystick Type (JS_TYPE)";
             label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // combo21
+            // comboJoystickType
             // 
-            combo21.DropDownStyle = ComboBoxStyle.DropDownList;
-            combo21.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            combo21.FormattingEnabled = true;
-            combo21.Items.AddRange(new object[] {
+            comboJoystickType.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboJoystickType.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            comboJoystickType.FormattingEnabled = true;
+            comboJoystickType.Items.AddRange(new object[] {
             "Select",
             "1 - Stand Alone",
             "2 - Associated"});
-            combo21.Location = new System.Drawing.Point(384, 109);
-            combo21.Margin = new Padding(2, 13, 2, 2);
-            combo21.MaxDropDownItems = 2;
-            combo21.Name = "combo21";
-            combo21.Size = new System.Drawing.Size(180, 27);
-            combo21.TabIndex = 2;
-            combo21.SelectedIndexChanged += new EventHandler(Combo21_SelectedIndexChanged);
+            comboJoystickType.Location = new System.Drawing.Point(384, 109);
+            comboJoystickType.Margin = new Padding(2, 13, 2, 2);
+            comboJoystickType.MaxDropDownItems = 2;
+            comboJoystickType.Name = "comboJoystickType";
+            comboJoystickType.Size = new System.Drawing.Size(180, 27);
+            comboJoystickType.TabIndex = 2;
+            comboJoystickType.SelectedIndexChanged += new EventHandler(ComboJoystickType_SelectedIndexChanged);
             // 
             // comboJoystickID
             // 

@@ -456,7 +456,7 @@ namespace JoystickProgrammer.Forms
             }
 
             // See if that open actually worked
-            COMPort port = COMPorts.GetFromNameAsync(comboBoxComPorts.Text);
+            COMPort port = COMPorts.GetFromName(comboBoxComPorts.Text);
             if (port.IsOpen)
             {
                 Globals.Wait = false;

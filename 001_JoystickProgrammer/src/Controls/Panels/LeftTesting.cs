@@ -218,12 +218,12 @@ namespace JoystickProgrammer.Controls.Panels
             }
 
             // Loop through each item in the list and update it
-            foreach (RadItem t in this.comboBoxComPorts.Items)
+            foreach (RadItem item in this.comboBoxComPorts.Items)
             {
                 // Every item text must be a key in portNames, or the Dictionary indexer throws
                 // KeyNotFoundException. After this runs, the items show the mapped values instead
                 // of the keys.
-                t.Text = portNames[t.Text];
+                item.Text = portNames[item.Text];
             }
         }
         #region Helper Functions
@@ -261,7 +261,7 @@ namespace JoystickProgrammer.Controls.Panels
                             }));
 
             // Add the active COM Port names to the list
-            foreach (var myRadMenuItem in COMPorts.Names(true).Cast<string>().Select(comName => new RadMenuItem {Text = comName}))
+            foreach (var myRadMenuItem in COMPorts.Names(true).Select(comName => new RadMenuItem {Text = comName}))
             {
                 InvokeHandler.InvokeIfRequired(comboBoxComPorts, new MethodInvoker(() =>
                 {
@@ -304,7 +304,7 @@ namespace JoystickProgrammer.Controls.Panels
                 // The lookup uses the dropdown text, which comPort_Click and CheckIfCOMCanAutoLoad
                 // set before calling here. comPortName is only used for the checks and status
                 // messages.
-                com = COMPorts.GetFromNameAsync(comboBoxComPorts.Text);
+                com = COMPorts.GetFromName(comboBoxComPorts.Text);
             }
             catch (Exception ex)
             {
@@ -650,19 +650,19 @@ namespace JoystickProgrammer.Controls.Panels
                 Globals.Wait = true;
             }
 
-            if (sender is RadMenuItem actor)
+            if (sender is RadMenuItem menuItem)
             {
                 // The dropdown text is set before the port is opened because OpenCOMPortAsync
                 // looks the port up by comboBoxComPorts.Text, not by its argument. Swapping the
                 // two steps lets the lookup see the previous text.
                 InvokeHandler.InvokeIfRequired(comboBoxComPorts, new MethodInvoker(() =>
                 {
-                                        this.comboBoxComPorts.Text = actor.Text;
+                                        this.comboBoxComPorts.Text = menuItem.Text;
                                     }));
 
                 await Task.Run(() =>
                 {
-                                        this.OpenCOMPortAsync(actor.Text);
+                                        this.OpenCOMPortAsync(menuItem.Text);
                                     });
             }
         }
@@ -670,18 +670,16 @@ namespace JoystickProgrammer.Controls.Panels
         // Activates a specific Joystick
         private async void joystickID_Click(object sender, EventArgs e)
         {
-            if(sender is RadMenuItem actor)
+            if(sender is RadMenuItem menuItem)
             {
                 InvokeHandler.InvokeIfRequired(comboBoxJoystickIDs, new MethodInvoker(() =>
                 {
-                                        comboBoxJoystickIDs.Text = actor.Text;
+                                        comboBoxJoystickIDs.Text = menuItem.Text;
                                     }));
 
                 // Extract the joystick ID
-                var id = Convert.ToInt32(actor.Text);
+                var id = Convert.ToInt32(menuItem.Text);
 
-                // Get the version information
-                Globals.Version = Globals.Version;
                 Globals.Status = $"Connecting to Joystick #{id}";
 
                 // Activate the Joystick
@@ -726,27 +724,27 @@ namespace JoystickProgrammer.Controls.Panels
         #region Application Configuration
         private void buttonSystemConfiguration_Click(object sender, EventArgs e)
         {
-            using var Dialog = new SettingsBasicForm();
-            Dialog.ShowDialog(this);
+            using var dialog = new SettingsBasicForm();
+            dialog.ShowDialog(this);
         }
 
         private void buttonThrusterButtonFunction_Click(object sender, EventArgs e)
         {
-            using var Dialog = new ThrusterButtonFunction();
-            Dialog.ShowDialog(this);
+            using var dialog = new ThrusterButtonFunction();
+            dialog.ShowDialog(this);
         }
 
         private void buttonProportionalThrusterSettings_Click(object sender, EventArgs e)
         {
-            using var Dialog = new ThrusterOutputForm();
-            Dialog.ShowDialog(this);
+            using var dialog = new ThrusterOutputForm();
+            dialog.ShowDialog(this);
         }
 
 
         private void buttonSpecialOptions_Click(object sender, EventArgs e)
         {
-            using var Dialog = new SpecialOptions();
-            Dialog.ShowDialog(this);
+            using var dialog = new SpecialOptions();
+            dialog.ShowDialog(this);
         }
 
         private void buttonIdentifyJoystick_Click(object sender, EventArgs e)
@@ -770,8 +768,8 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // Opened with OnVisibleAction.None; like the other dialogs here, it is modal and owned
             // by this panel.
-            using var Dialog = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
-            Dialog.ShowDialog(this);
+            using var dialog = new ParameterTransfersForm(ParameterTransfersForm.OnVisibleAction.None);
+            dialog.ShowDialog(this);
         }
 
         #endregion

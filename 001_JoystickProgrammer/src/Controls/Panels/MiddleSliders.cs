@@ -46,7 +46,7 @@ namespace JoystickProgrammer.Controls.Panels
         {
             #region Setup page view visibility
 
-            RadPageViewPageCollection page;
+            RadPageViewPageCollection pages;
             // The event can be raised off the UI thread. Invoke re-runs this handler on the
             // control's thread and blocks the caller until it finishes. The return keeps the page
             // changes from running a second time on the wrong thread.
@@ -59,7 +59,7 @@ namespace JoystickProgrammer.Controls.Panels
 
             // Indices follow the order the pages are added in InitializeComponent. Reordering the
             // pages there shifts every index used below.
-            page = this.radPageViewParameterAdjustments.Pages;
+            pages = this.radPageViewParameterAdjustments.Pages;
             #endregion
 
             // Each case sets all five pages 1 to 5, so the result depends only on the latest code
@@ -72,49 +72,49 @@ namespace JoystickProgrammer.Controls.Panels
                 case 0:
                     break;
                 case 3:
-                    page[1].Enabled = true;    // Rotation Thrust / Ratio
-                    page[2].Enabled = false;    // Sideways Propulsion Power
-                    page[3].Enabled = false;    // Sideways Proportional Thruster
-                    page[4].Enabled = false;    // Diagonal Propulsion Power (ST / DT-Type 1)
-                    page[5].Enabled = true;   // Diagonal Propulsion Power (DT-Type 2)
+                    pages[1].Enabled = true;    // Rotation Thrust / Ratio
+                    pages[2].Enabled = false;    // Sideways Propulsion Power
+                    pages[3].Enabled = false;    // Sideways Proportional Thruster
+                    pages[4].Enabled = false;    // Diagonal Propulsion Power (ST / DT-Type 1)
+                    pages[5].Enabled = true;   // Diagonal Propulsion Power (DT-Type 2)
                     break;
                 case 4:
                 case 5:
-                    page[1].Enabled = true;    // Rotation Thrust / Ratio
-                    page[2].Enabled = true;    // Sideways Propulsion Power
-                    page[3].Enabled = true;    // Sideways Proportional Thruster
-                    page[4].Enabled = true;    // Diagonal Propulsion Power (ST / DT-Type 1)
-                    page[5].Enabled = false;    // Diagonal Propulsion Power (DT-Type 2)
+                    pages[1].Enabled = true;    // Rotation Thrust / Ratio
+                    pages[2].Enabled = true;    // Sideways Propulsion Power
+                    pages[3].Enabled = true;    // Sideways Proportional Thruster
+                    pages[4].Enabled = true;    // Diagonal Propulsion Power (ST / DT-Type 1)
+                    pages[5].Enabled = false;    // Diagonal Propulsion Power (DT-Type 2)
                     break;
                 case 6:
-                    page[1].Enabled = true;     // Rotation Thrust / Ratio
-                    page[2].Enabled = false;     // Sideways Propulsion Power
-                    page[3].Enabled = true;     // Sideways Proportional Thruster
-                    page[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
-                    page[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
+                    pages[1].Enabled = true;     // Rotation Thrust / Ratio
+                    pages[2].Enabled = false;     // Sideways Propulsion Power
+                    pages[3].Enabled = true;     // Sideways Proportional Thruster
+                    pages[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
+                    pages[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
                     break;
                 case 7:
-                    page[1].Enabled = false;     // Rotation Thrust / Ratio
-                    page[2].Enabled = false;     // Sideways Propulsion Power
-                    page[3].Enabled = false;     // Sideways Proportional Thruster
-                    page[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
-                    page[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
+                    pages[1].Enabled = false;     // Rotation Thrust / Ratio
+                    pages[2].Enabled = false;     // Sideways Propulsion Power
+                    pages[3].Enabled = false;     // Sideways Proportional Thruster
+                    pages[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
+                    pages[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
                     break;
                 case 8:
-                    page[1].Enabled = false;     // Rotation Thrust / Ratio
-                    page[2].Enabled = false;     // Sideways Propulsion Power
-                    page[3].Enabled = true;     // Sideways Proportional Thruster
-                    page[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
-                    page[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
+                    pages[1].Enabled = false;     // Rotation Thrust / Ratio
+                    pages[2].Enabled = false;     // Sideways Propulsion Power
+                    pages[3].Enabled = true;     // Sideways Proportional Thruster
+                    pages[4].Enabled = false;     // Diagonal Propulsion Power (ST / DT-Type 1)
+                    pages[5].Enabled = true;    // Diagonal Propulsion Power (DT-Type 2)
                     break;
                 // Any code without its own case, including 1, 2 and values above 8, gets this
                 // layout. So a new layout code silently falls back here unless it is given a case.
                 default:
-                    page[1].Enabled = true;    // Rotation Thrust / Ratio
-                    page[2].Enabled = true;    // Sideways Propulsion Power
-                    page[3].Enabled = false;    // Sideways Proportional Thruster
-                    page[4].Enabled = true;    // Diagonal Propulsion Power (ST / DT-Type 1)
-                    page[5].Enabled = false;    // Diagonal Propulsion Power (DT-Type 2)
+                    pages[1].Enabled = true;    // Rotation Thrust / Ratio
+                    pages[2].Enabled = true;    // Sideways Propulsion Power
+                    pages[3].Enabled = false;    // Sideways Proportional Thruster
+                    pages[4].Enabled = true;    // Diagonal Propulsion Power (ST / DT-Type 1)
+                    pages[5].Enabled = false;    // Diagonal Propulsion Power (DT-Type 2)
                     break;
             }
         }
@@ -169,14 +169,14 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // The string tells the dialog which setting to calibrate. Each button passes its own
             // key, and the keys do not always match the button names.
-            using var gaugeForm = CalibrationWindow("YAheadSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("YAheadSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void buttonYAstern_Click(object sender, EventArgs e)
         {
-            using var gaugeForm = CalibrationWindow("YAsternSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("YAsternSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void buttonXRotationPort_Click(object sender, EventArgs e)
@@ -185,13 +185,13 @@ namespace JoystickProgrammer.Controls.Panels
             // valid for both.
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XRotationPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XRotationPort");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XRotationPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XRotationPort");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -199,13 +199,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XRotationStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XRotationStarboard");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XRotationStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XRotationStarboard");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -213,13 +213,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XFwdRevPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XFwdRevPort");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XFwdRevPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XFwdRevPort");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -227,13 +227,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XFwdRevStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XFwdRevStarboard");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XFwdRevStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XFwdRevStarboard");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -241,13 +241,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XYRotationFwdPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationFwdPort");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XYRotationFwdPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationFwdPort");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -255,13 +255,13 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationFwdStarboard");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XYRotationFwdStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationFwdStarboard");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -269,35 +269,35 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // The key is "FwdPortSpeed", not a name built from the button name. Copy keys exactly
             // as the forms expect them.
-            using var gaugeForm = CalibrationWindow("FwdPortSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("FwdPortSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void buttonXYSpeedFwdStarboard_Click(object sender, EventArgs e)
         {
-            using var gaugeForm = CalibrationWindow("FwdStbdSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("FwdStbdSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void buttonZRotationMaxSpeed_Click(object sender, EventArgs e)
         {
             // Rotation speed uses the key "ZSpeed", and the ratio button below uses
             // "RotationRatio".
-            using var gaugeForm = CalibrationWindow("ZSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("ZSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void buttonZRotationRatio_Click(object sender, EventArgs e)
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("RotationRatio");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("RotationRatio");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("RotationRatio");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("RotationRatio");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -306,28 +306,28 @@ namespace JoystickProgrammer.Controls.Panels
         {
             // These thruster dialogs take no key. Each form type decides on its own what it
             // calibrates.
-            using var barsForm = new MotionXThrusterForm();
-            barsForm.ShowDialog(this);
+            using var dialog = new MotionXThrusterForm();
+            dialog.ShowDialog(this);
         }
 
         //Diagonal Propulsion button (DT - Type 2)
         private void radbuttonMotionXYThruster_Click(object sender, EventArgs e)
         {
-            using var barsForm = new MotionXYThrusterForm();
-            barsForm.ShowDialog(this);
+            using var dialog = new MotionXYThrusterForm();
+            dialog.ShowDialog(this);
         }
 
         private void buttonXYRotationRevPort_Click(object sender, EventArgs e)
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XYRotationRevPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationRevPort");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XYRotationRevPort");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationRevPort");
+                dialog.ShowDialog(this);
             }
         }
 
@@ -335,34 +335,34 @@ namespace JoystickProgrammer.Controls.Panels
         {
             if (!Settings.Default.UseCalibrationPanels)
             {
-                using var plusesForm = CalibrationWindow("XYRotationRevStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationRevStarboard");
+                dialog.ShowDialog(this);
             }
             else
             {
-                using var plusesForm = CalibrationWindow("XYRotationRevStarboard");
-                plusesForm.ShowDialog(this);
+                using var dialog = CalibrationWindow("XYRotationRevStarboard");
+                dialog.ShowDialog(this);
             }
         }
 
         private void buttonXYSpeedRevPort_Click(object sender, EventArgs e)
         {
-            using var gaugeForm = CalibrationWindow("RevPortSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("RevPortSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void buttonXYSpeedRevStarboard_Click(object sender, EventArgs e)
         {
-            using var gaugeForm = CalibrationWindow("RevStbdSpeed");
-            gaugeForm.ShowDialog(this);
+            using var dialog = CalibrationWindow("RevStbdSpeed");
+            dialog.ShowDialog(this);
         }
 
         private void radButtonSidewaysThrustMin_Click(object sender, EventArgs e)
         {
             // This button sits on the Sideways Propulsion Power page, so it is enabled and
             // disabled together with page 2.
-            using var barsForm = new MotionXThrusterMinimum();
-            barsForm.ShowDialog(this);
+            using var dialog = new MotionXThrusterMinimum();
+            dialog.ShowDialog(this);
         }
         
         #endregion
