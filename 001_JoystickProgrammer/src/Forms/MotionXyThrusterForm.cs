@@ -206,12 +206,12 @@ namespace JoystickProgrammer.Forms
             Globals.DisplayActionResult("ToDo", MessageCategory.Help, "INFO");
         }
 
-        private void MotionXYForm_HelpButtonClicked(object sender, CancelEventArgs e)
+        private void MotionXYThrusterForm_HelpButtonClicked(object sender, CancelEventArgs e)
         {
             ShowHelpBox();
         }
 
-        private void MotionXYForm_HelpRequested(object sender, HelpEventArgs hlpevent)
+        private void MotionXYThrusterForm_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
             ShowHelpBox();
         }
@@ -752,8 +752,8 @@ namespace JoystickProgrammer.Forms
             SizeGripStyle = SizeGripStyle.Hide;
             StartPosition = FormStartPosition.CenterParent;
             Text = "DIAGONAL (SLIDE) ADJUSTMENT - TYPE 2";
-            HelpButtonClicked += new CancelEventHandler(MotionXYForm_HelpButtonClicked);
-            HelpRequested += new HelpEventHandler(MotionXYForm_HelpRequested);
+            HelpButtonClicked += new CancelEventHandler(MotionXYThrusterForm_HelpButtonClicked);
+            HelpRequested += new HelpEventHandler(MotionXYThrusterForm_HelpRequested);
             ((ISupportInitialize)pictureBox).EndInit();
             tableLayoutPanel1.ResumeLayout(false);
             tableLayoutPanel1.PerformLayout();

@@ -319,10 +319,7 @@ namespace JoystickProgrammer.Forms
             if (trackBar.Value < trackBar.Maximum) ++trackBar.Value;
         }
 
-        /// <summary>
-        /// Wired to pictureRightTop's Click.
-        /// </summary>
-        private void pictureRight1a_Click(object sender, EventArgs e)
+        private void pictureRightTop_Click(object sender, EventArgs e)
         {
             if (trackBar.Value < trackBar.Maximum) ++trackBar.Value;
         }
@@ -332,10 +329,7 @@ namespace JoystickProgrammer.Forms
             if (trackBar.Value > trackBar.Minimum) --trackBar.Value;
         }
 
-        /// <summary>
-        /// Wired to pictureRightBottom's Click.
-        /// </summary>
-        private void pictureRight2a_Click(object sender, EventArgs e)
+        private void pictureRightBottom_Click(object sender, EventArgs e)
         {
             if (trackBar.Value > trackBar.Minimum) --trackBar.Value;
         }
@@ -943,7 +937,7 @@ namespace JoystickProgrammer.Forms
             this.pictureRightTop.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureRightTop.TabIndex = 2;
             this.pictureRightTop.TabStop = false;
-            this.pictureRightTop.Click += new System.EventHandler(this.pictureRight1a_Click);
+            this.pictureRightTop.Click += new System.EventHandler(this.pictureRightTop_Click);
             // 
             // trackBar
             // 
@@ -972,7 +966,7 @@ namespace JoystickProgrammer.Forms
             this.pictureRightBottom.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureRightBottom.TabIndex = 7;
             this.pictureRightBottom.TabStop = false;
-            this.pictureRightBottom.Click += new System.EventHandler(this.pictureRight2a_Click);
+            this.pictureRightBottom.Click += new System.EventHandler(this.pictureRightBottom_Click);
             // 
             // pictureSliderMagnitudeTop
             // 
