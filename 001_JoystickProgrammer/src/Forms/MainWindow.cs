@@ -175,7 +175,7 @@ namespace JoystickProgrammer.Forms
             // Reads from the active joystick when there is one, otherwise from
             // Globals.LocalSettings, so the buttons follow local settings before a joystick is
             // chosen.
-            string joystickType = Joysticks.HasActiveJoystick ? Globals.ActiveJoystick.GetSetting<int>(14, false, false, false) : Globals.LocalSettings.GetSetting<int>(14, false, false, false);
+            string thrusterConfig = Joysticks.HasActiveJoystick ? Globals.ActiveJoystick.GetSetting<int>((int)ID.ConfigurationType, false, false, false) : Globals.LocalSettings.GetSetting<int>((int)ID.ConfigurationType, false, false, false);
 
             // The setting is read before this return, but in testing mode the buttons are left
             // alone because the constructor disposed their containers.
@@ -187,7 +187,7 @@ namespace JoystickProgrammer.Forms
             // buttonMotionXThruster, buttonMotionXYThruster and buttonThrusterOutput.
             // buttonMotionXY and buttonMotionXYThruster are never enabled together, and
             // buttonMotionXThruster always matches buttonThrusterOutput.
-            switch (joystickType)
+            switch (thrusterConfig)
             {
 
                 case "-1":
@@ -292,22 +292,22 @@ namespace JoystickProgrammer.Forms
             {
                 for (int c = 0; c < panel.ColumnCount; c++)
                 {
-                    Control c1 = panel.GetControlFromPosition(c, i);
-                    if (c1 != null)
+                    Control cellControl = panel.GetControlFromPosition(c, i);
+                    if (cellControl != null)
                     {
                         // Some controls may take up more than one column
-                        c += panel.GetColumnSpan(c1) - 1;
+                        c += panel.GetColumnSpan(cellControl) - 1;
 
                         if (i == row)
                         {
                             // Any controls in the row being removed, we're going to just get rid of
-                            c1.Tag = "disposing";
-                            c1.Dispose();
+                            cellControl.Tag = "disposing";
+                            cellControl.Dispose();
                         }
                         else
                         {
                             // Move them all up
-                            panel.SetRow(c1, i - 1);
+                            panel.SetRow(cellControl, i - 1);
                         }
                     }
                 }
@@ -358,16 +358,16 @@ namespace JoystickProgrammer.Forms
             // Make sure all the buttons are in the correct initial state.
             CheckProportionalButtonState();
 
-            Size timSize = MinimumSize;
-            int height = timSize.Height;
+            Size size = MinimumSize;
+            int height = size.Height;
 
             if (!Globals.IsTesting)
             {
-                MinimumSize = new Size(timSize.Width, height);
+                MinimumSize = new Size(size.Width, height);
                 // Keeps the current width but sets the height to the minimum height; for the 919 x
                 // 670 set in ShowOriginalForm the size stays the same.
-                timSize = Size;
-                Size = new Size(timSize.Width, height);
+                size = Size;
+                Size = new Size(size.Width, height);
             }
 
             if (Globals.IsTorlalor == false)
@@ -591,7 +591,7 @@ namespace JoystickProgrammer.Forms
                     Log.Error($"Read All Joystick Settings button clicked, Read Failed.");
                     string readErrorText = !Globals.IsTesting ? "Data Read Failed!" : "Couldn't get settings from Joystick!";
                     Globals.DisplayMessageBoxError("Joystick Communication Error", readErrorText);
-                    Log.Error($"{readErrorText}");
+                    Log.Error(readErrorText);
                 }
             }
         }
@@ -622,7 +622,7 @@ namespace JoystickProgrammer.Forms
         {
             if (Joysticks.HasActiveJoystick)
             {
-                Globals.ActiveJoystick.SetSetting<int, int>(48, 1, false, true, false);
+                Globals.ActiveJoystick.SetSetting(SettingsOffset.Reconfig, 1, false, true, false);
             }
             else
             {

@@ -69,8 +69,7 @@ namespace JoystickProgrammer.Forms {
       else {
         // Wait is cleared before the modal error box is shown.
         Globals.Wait = false;
-        const string _msg = "Data Read Failed!";
-        var msg = Globals.IsTesting ? "Couldn't get settings from Joystick!" : _msg;
+        var msg = Globals.IsTesting ? "Couldn't get settings from Joystick!" : "Data Read Failed!";
         Globals.DisplayMessageBoxError("Joystick Communication Error", msg);
         // Replaces the old values so they aren't taken as freshly read.
         textBoxLocalStorageValues.Text = @"Error";

@@ -143,19 +143,19 @@ namespace JoystickProgrammer.Controls.ComboBoxes
             if (comboThrusterConfig.SelectedIndex < 0) { return; }
 
             // Get current values from the hidden columns underlying the combo;
-            string engThrust = "x";
+            string engines = "x";
             string thrusters = "x";
             string proportional = "x";
             string type = "";
             try
             {
-                engThrust = comboThrusterConfig.EditorControl.Rows[comboThrusterConfig.SelectedIndex].Cells["Engines"].Value.ToString();
+                engines = comboThrusterConfig.EditorControl.Rows[comboThrusterConfig.SelectedIndex].Cells["Engines"].Value.ToString();
                 thrusters = comboThrusterConfig.EditorControl.Rows[comboThrusterConfig.SelectedIndex].Cells["Thrusters"].Value.ToString();
                 proportional = comboThrusterConfig.EditorControl.Rows[comboThrusterConfig.SelectedIndex].Cells["Proportional"].Value.ToString();
-                string t = comboThrusterConfig.EditorControl.Rows[comboThrusterConfig.SelectedIndex].Cells["Type"].Value.ToString();
+                string typeCell = comboThrusterConfig.EditorControl.Rows[comboThrusterConfig.SelectedIndex].Cells["Type"].Value.ToString();
                 // Any non-empty Proportional cell shows as ", Proportional".
                 proportional = proportional.Equals("") ? "" : ", Proportional";
-                type = t.Equals("") ? "" : ", Type:" + t;
+                type = typeCell.Equals("") ? "" : ", Type:" + typeCell;
             }
             catch (Exception)
             {
@@ -163,7 +163,7 @@ namespace JoystickProgrammer.Controls.ComboBoxes
             }
                  // Row 5 gives "Eng:2, Thr:2, Proportional, Type:1" and row 1 gives "Eng:2,
                  // Thr:1". Values that could not be read keep their "x" placeholder.
-                 comboThrusterConfig.Text = $"Eng:{engThrust}, Thr:{thrusters}{proportional}{type}";
+                 comboThrusterConfig.Text = $"Eng:{engines}, Thr:{thrusters}{proportional}{type}";
         }
 
     }
