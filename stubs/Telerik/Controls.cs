@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from the callers (001_JoystickProgrammer's
+// Stand-in for Telerik UI for WinForms, written from the callers (JoystickProgrammer's
 // LeftTesting and MiddleSliders): buttons, labels, group boxes, a drop-down button with a menu of
 // items, and a page view that stacks its pages, each built on the plain WinForms control closest
 // to it. Every control carries the element tree its designer code casts (see Elements.cs), a

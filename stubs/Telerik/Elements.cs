@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from the callers (001_JoystickProgrammer's
+// Stand-in for Telerik UI for WinForms, written from the callers (JoystickProgrammer's
 // LeftTesting, MiddleSliders and ThrusterConfigCombo): the element tree that the designer code
 // reaches through GetChildAt(...) casts, the menu items, the theme components and the enums.
 // Element properties that only set appearance keep their value.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from the callers (001_JoystickProgrammer's
+// Stand-in for Telerik UI for WinForms, written from the callers (JoystickProgrammer's
 // ThrusterConfigCombo): a combo box bound to a table of a DataSet, whose drop-down is a grid of
 // the table's rows (a WinForms ListView in detail view) with the designer's columns.
 // Properties that only set appearance or editing rules of the grid keep their value.
