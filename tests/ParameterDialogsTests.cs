@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using JoystickProgrammer;
 using JoystickProgrammer.Controls.ComboBoxes;
@@ -81,7 +82,11 @@ namespace Tests
                     Assert.Equal(2, combo.GetComboBox.SelectedIndex);
                     Assert.Equal("1", Text(form, "labelJS_Type"));
 
-                    combo.GetComboBox.SelectedIndex = 5;
+                    // Chosen as a user does: the drop-down is opened and row 5 clicked.
+                    var box = combo.GetComboBox;
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    var row = box.EditorControl.Items[5].Bounds;
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box.EditorControl, new object[] { new MouseEventArgs(MouseButtons.Left, 1, row.X + 5, row.Y + 5, 0) });
                 }
             }
             finally
@@ -91,6 +96,26 @@ namespace Tests
 
             Assert.Equal(6, changed);
             Assert.Equal("6", new Joystick(2).GetSetting("THRUST_CONFIG"));
+
+            // The next click (WM_LBUTTONDOWN and WM_LBUTTONUP at 5,5), in a message loop, reaches
+            // its button, Done of the dialog opened again: mono's loop hands a click to a drop-down
+            // that still holds the keyboard, and one disposed with its dialog ended the program.
+            var msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            using (var form = new SettingsBasicForm())
+            using (var timeout = new Timer { Interval = 5000 })
+            {
+                var done = form.Controls.Find("buttonDone", true)[0];
+                form.Shown += (sender, e) =>
+                {
+                    post.Invoke(null, new object[] { done.Handle, Enum.ToObject(msg, 0x0201), (IntPtr)1, (IntPtr)0x00050005 });
+                    post.Invoke(null, new object[] { done.Handle, Enum.ToObject(msg, 0x0202), IntPtr.Zero, (IntPtr)0x00050005 });
+                    timeout.Start();
+                };
+                timeout.Tick += (sender, e) => { timeout.Stop(); form.Close(); };
+                form.ShowDialog();
+                Assert.True(timeout.Enabled, "Done was not clicked");
+            }
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadMultiColumnComboBox : Control, ISupportInitialize
     {
-        private readonly ToolStripDropDown _dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+        private readonly GridDropDown _dropDown = new GridDropDown { Padding = Padding.Empty };
         private readonly ToolStripControlHost _host;
         private int _selectedIndex = -1;
         private string _nullText;
@@ -38,7 +38,7 @@ namespace Telerik.WinControls.UI
                 var item = EditorControl.HitTest(e.Location).Item;
                 if (item != null)
                 {
-                    _dropDown.Close();
+                    _dropDown.CloseOnChoice(_host);
                     SelectedIndex = item.Index;
                 }
             };
@@ -160,6 +160,21 @@ namespace Telerik.WinControls.UI
         void ISupportInitialize.BeginInit() { }
 
         void ISupportInitialize.EndInit() { }
+
+        /// <summary>
+        /// The drop-down. Shown, it holds the keyboard until an item is clicked or it is dismissed;
+        /// closed after a row is chosen, it lets go as a clicked item does, so that a later click
+        /// does not reach it once it is disposed.
+        /// </summary>
+        private sealed class GridDropDown : ToolStripDropDown
+        {
+            /// <summary>Closes the drop-down as <paramref name="item"/>, the grid's host, was clicked.</summary>
+            public void CloseOnChoice(ToolStripItem item)
+            {
+                OnItemClicked(new ToolStripItemClickedEventArgs(item));
+                Close(ToolStripDropDownCloseReason.ItemClicked);
+            }
+        }
     }
 
     /// <summary>The grid of a <see cref="RadMultiColumnComboBox"/>: the rows of its template's bound table.</summary>
