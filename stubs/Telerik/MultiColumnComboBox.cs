@@ -39,6 +39,7 @@ namespace Telerik.WinControls.UI
                 if (item != null)
                 {
                     _dropDown.CloseOnChoice(_host);
+                    Focus(); // the keys go to the box again, not to the hidden grid
                     SelectedIndex = item.Index;
                 }
             };
